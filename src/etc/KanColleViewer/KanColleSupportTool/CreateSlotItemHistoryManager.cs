@@ -1,0 +1,54 @@
+using System.IO;
+using System.Xml.Serialization;
+using System.Collections.Generic;
+
+namespace KanColleSupportTool
+{
+    public class CreateSlotItemHistoryManager
+    {
+        public static string CreateSlotItemHistoryFileName = "CreateSlotItemHistory.dat";
+
+        /// <summary>
+        /// 開発履歴情報をロードする
+        /// </summary>
+        public static List<CreateSlotItemHistory> LoadCreateSlotItemHistory(string FilePath)
+        {
+            string TargetFileName = CreateFullPathFileName(FilePath);
+
+            List<CreateSlotItemHistory> Data;
+            if (File.Exists(TargetFileName)) {
+                FileStream fs = new FileStream(TargetFileName, FileMode.Open);
+                XmlSerializer Serializer = new XmlSerializer(typeof(List<CreateSlotItemHistory>));
+                Data = (List<CreateSlotItemHistory>)Serializer.Deserialize(fs);
+                fs.Close();
+            } else {
+                Data = new List<CreateSlotItemHistory>();
+            }
+
+            return Data;
+        }
+
+        /// <summary>
+        /// 開発履歴情報をセーブする
+        /// </summary>
+        public static void SaveCreateSLotItemHistory(string FilePath, List<CreateSlotItemHistory> SaveList)
+        {
+            string TargetFileName = CreateFullPathFileName(FilePath);
+
+            XmlSerializer Serializer = new XmlSerializer(typeof(List<CreateSlotItemHistory>));
+
+            FileStream fs = new FileStream(TargetFileName, FileMode.Create);
+
+            Serializer.Serialize(fs, SaveList);
+            fs.Close();
+        }
+
+        private static string CreateFullPathFileName(string FilePath)
+        {
+            string TargetFileName = FilePath;
+            if (FilePath.Substring(FilePath.Length - 1) != "\\") TargetFileName += "\\";
+            TargetFileName += CreateSlotItemHistoryFileName;
+            return TargetFileName;
+        }
+    }
+}
