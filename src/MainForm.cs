@@ -169,47 +169,13 @@ namespace KanColleSupportTool
         /// </summary>
         public MainForm()
         {
-            Program.Fiddler.NotifyTextToMainForm = this.TextNotified;
-
             //スレッド用の変数設定
             bAnalyzeJsonStop = false;
             evAnalyzeQueue = new System.Threading.ManualResetEvent(false);
             requestAnalyzeJsonQueue = new Queue<string[]>();
 
-            //スレッドの作成
-            thAnalyzeJson = new System.Threading.Thread(analyzeJsonData);
-            thAnalyzeJson.IsBackground = true;
-            thAnalyzeJson.Start();
-            
             InitializeComponent();
             
-        }
-        #endregion
-
-        #region "フォームロード"
-        /// <summary>
-        /// メインフォームのロード時に呼ばれるメソッド
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private void MainForm_Load(object sender, EventArgs e)
-        {
-
-            for (int i = 0; i < 4; i++) {
-                strCondListShipID[i, 0] = "-1";
-            }
-
-            //ToolTip用
-            Initialize_ToolTip();
-
-            #region "各フォーム作成"
-            slform = new ShipListForm();
-            silform = new SlotItemListForm();
-            csihform = new CreateSlotItemHistoryForm();
-            kdhform = new KDockHistoryForm();
-            dhform = new DropHistoryForm();
-            fiform = new FleetInfoForm();
-            #endregion
         }
         #endregion
 
@@ -223,6 +189,7 @@ namespace KanColleSupportTool
         {
             //スレッドの停止
             bAnalyzeJsonStop = true;
+            evAnalyzeQueue.Set();
             thAnalyzeJson.Join();
 
             base.OnFormClosing(e);
@@ -532,22 +499,6 @@ namespace KanColleSupportTool
             DeckSound.CancelSound();
             NDockSound.CancelSound();
             KDockSound.CancelSound();
-        }
-        #endregion
-
-        #region "タイトルバー"
-        
-        private void pictTitleBar_MouseDown(object sender, MouseEventArgs e)
-        {
-            this.mousePoint = new Point(e.X, e.Y);
-        }
-
-        private void pictTitleBar_MouseMove(object sender, MouseEventArgs e)
-        {
-            if (e.Button == System.Windows.Forms.MouseButtons.Left)
-            {
-                this.Location = new Point(this.Location.X + e.X - this.mousePoint.X, this.Location.Y + e.Y - this.mousePoint.Y);
-            }
         }
         #endregion
 

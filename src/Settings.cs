@@ -144,9 +144,8 @@ public class Settings {
 	[NonSerialized]
 	private string _strSettingFilePath;
 
-	public Settings()
+	public Settings() : this(GetConfigFileName())
 	{
-		_strSettingFilePath = GetConfigFileName();
 	}
 
 	public Settings(string strSettingFilePath)

@@ -595,7 +595,7 @@ namespace KanColleSupportTool
                                 iViewCond = iCond;
 								if ( iCond < 49 )
 								{
-									int iAddValue = ts.Minutes/3;	// 3分で1回復
+									int iAddValue = (int)ts.TotalMinutes/3;	// 3分で1回復
 
 									iViewCond = iCond + (iAddValue * 3);
 									if ( iViewCond > 49 )

@@ -13,20 +13,28 @@ namespace KanColleSupportTool
     public partial class MainForm : Form
 	{
         /// <summary>
-        /// コンストラクタ　とりあえずInitializeComponentだけ
-        /// </summary>
-        public MainForm()
-        {
-            InitializeComponent();
-        }
-
-        /// <summary>
         /// フォーム読み込んだら
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void MainForm_Load(object sender, EventArgs e)
         {
+            for (int i = 0; i < 4; i++) {
+                strCondListShipID[i, 0] = "-1";
+            }
+
+            //ToolTip用
+            Initialize_ToolTip();
+
+            #region "各フォーム作成"
+            slform = new ShipListForm();
+            silform = new SlotItemListForm();
+            csihform = new CreateSlotItemHistoryForm();
+            kdhform = new KDockHistoryForm();
+            dhform = new DropHistoryForm();
+            fiform = new FleetInfoForm();
+            #endregion
+
             // マスターデータ読み込み
             ReadMasterFile();
 

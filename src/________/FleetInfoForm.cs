@@ -608,9 +608,9 @@ namespace KanColleSupportTool
       // 保存先フォルダを作成
       string strFileName = "";
       if ((strCaptureFolder != "")
-        && (!strCaptureFolder.EndsWith(@"\")))
+        && (!strCaptureFolder.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString())))
       {
-        strCaptureFolder = strCaptureFolder + @"\";
+        strCaptureFolder = strCaptureFolder + System.IO.Path.DirectorySeparatorChar;
       }
 
       // 通し番号を変えながら、ファイル名が被らないようにする

@@ -46,7 +46,7 @@ namespace KanColleSupportTool
         private static string CreateFullPathFileName(string FilePath)
         {
             string TargetFileName = FilePath;
-            if (FilePath.Substring(FilePath.Length - 1) != "\\") TargetFileName += "\\";
+            if (FilePath.Substring(FilePath.Length - 1) != Path.DirectorySeparatorChar.ToString()) TargetFileName += Path.DirectorySeparatorChar;
             TargetFileName += CreateSlotItemHistoryFileName;
             return TargetFileName;
         }

@@ -48,7 +48,7 @@ namespace KanColleSupportTool
         private static string CreateFullPathFileName(string FilePath)
         {
             string TargetFileName = FilePath;
-            if (FilePath.Substring(FilePath.Length - 1) != "\\") TargetFileName += "\\";
+            if (FilePath.Substring(FilePath.Length - 1) != Path.DirectorySeparatorChar.ToString()) TargetFileName += Path.DirectorySeparatorChar;
             TargetFileName += KDockHistoryFileName;
             return TargetFileName;
         }

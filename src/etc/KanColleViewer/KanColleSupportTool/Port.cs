@@ -138,10 +138,108 @@ namespace KanColleSupportTool
         }
 
         [DataMember(Name = "api_basic")]
-        public List<BasicInfo> BasicInfoData
+        public BasicInfo BasicInfoData
         {
             get;
             set;
         }
+    }
+
+    [DataContract]
+    public class DeckInfo
+    {
+        [DataMember(Name = "api_id")]
+        public int ID { get; set; }
+
+        [DataMember(Name = "api_name")]
+        public string Name { get; set; }
+
+        [DataMember(Name = "api_mission")]
+        public ulong[] Mission { get; set; }
+
+        [DataMember(Name = "api_ship")]
+        public int[] Ship { get; set; }
+
+        public int MissionID { get { return (int)Mission[1]; } }
+    }
+
+    [DataContract]
+    public class NDockInfo
+    {
+        [DataMember(Name = "api_id")]
+        public int ID { get; set; }
+
+        [DataMember(Name = "api_state")]
+        public int State { get; set; }
+
+        [DataMember(Name = "api_ship_id")]
+        public int ShipID { get; set; }
+
+        [DataMember(Name = "api_complete_time")]
+        public ulong CompleteTime { get; set; }
+    }
+
+    [DataContract]
+    public class ShipInfo
+    {
+        [DataMember(Name = "api_id")]
+        public int ID { get; set; }
+
+        [DataMember(Name = "api_ship_id")]
+        public int ShipID { get; set; }
+
+        [DataMember(Name = "api_lv")]
+        public int Lv { get; set; }
+
+        [DataMember(Name = "api_exp")]
+        public int[] Exp { get; set; }
+
+        [DataMember(Name = "api_nowhp")]
+        public int NowHP { get; set; }
+
+        [DataMember(Name = "api_maxhp")]
+        public int MaxHP { get; set; }
+
+        [DataMember(Name = "api_leng")]
+        public int Leng { get; set; }
+
+        [DataMember(Name = "api_slot")]
+        public int[] Slot { get; set; }
+
+        [DataMember(Name = "api_onslot")]
+        public int[] OnSlot { get; set; }
+
+        [DataMember(Name = "api_fuel")]
+        public int Fuel { get; set; }
+
+        [DataMember(Name = "api_bull")]
+        public int Bull { get; set; }
+
+        [DataMember(Name = "api_cond")]
+        public int Cond { get; set; }
+
+        [DataMember(Name = "api_karyoku")]
+        public int[] Karyoku { get; set; }
+
+        [DataMember(Name = "api_raisou")]
+        public int[] Raisou { get; set; }
+
+        [DataMember(Name = "api_taiku")]
+        public int[] Taiku { get; set; }
+
+        [DataMember(Name = "api_soukou")]
+        public int[] Soukou { get; set; }
+
+        [DataMember(Name = "api_kaihi")]
+        public int[] Kaihi { get; set; }
+
+        [DataMember(Name = "api_taisen")]
+        public int[] Taisen { get; set; }
+
+        [DataMember(Name = "api_sakuteki")]
+        public int[] Sakuteki { get; set; }
+
+        [DataMember(Name = "api_lucky")]
+        public int[] Lucky { get; set; }
     }
 }
