@@ -39,15 +39,60 @@ namespace KanColleSupportTool.Tests
             ProxyPort = FreePort();
             Program.Setting = new Settings(Path.Combine(ResponseFolder, "settings.xml"));
             Program.Setting.ProxyPort = (ushort)ProxyPort;
-            Form = new MainForm();
-            Form.Show();
+            StartForm();
+        }
+
+        /// <summary>メインフォームを専用のUIスレッドで起動する (プログラムと同じくメッセージループで動かす)</summary>
+        private void StartForm()
+        {
+            Thread ui = new Thread(() =>
+            {
+                Form = new MainForm();
+                Application.Run(Form);
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+            // ロードが終わるとプロキシが待ち受けを始める
+            WaitUntil(() => ProxyAccepts());
+        }
+
+        private bool ProxyAccepts()
+        {
+            try
+            {
+                new TcpClient("127.0.0.1", ProxyPort).Close();
+                return true;
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
         }
 
         public void Dispose()
         {
-            Form.Close();
+            UI(() => Form.Close());
             server.Stop();
             Fiddler.FiddlerApplication.Shutdown();
+        }
+
+        /// <summary>UIスレッドで実行する</summary>
+        public void UI(Action action)
+        {
+            Form.Invoke(action);
+        }
+
+        /// <summary>UIスレッドで値を取り出す</summary>
+        public T UI<T>(Func<T> func)
+        {
+            return (T)Form.Invoke(func);
+        }
+
+        /// <summary>フォームの子コントロールを名前で探す</summary>
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
         }
 
         public static int FreePort()
@@ -65,8 +110,17 @@ namespace KanColleSupportTool.Tests
             {
                 string dest = Path.Combine(to, file.Substring(from.Length + 1));
                 Directory.CreateDirectory(Path.GetDirectoryName(dest));
-                File.Copy(file, dest);
+                File.Copy(file, dest, true);
             }
+        }
+
+        /// <summary>応答ファイルを見本に戻し、マスタ・母港・装備・戦績を読み込ませる</summary>
+        public void SendBasics()
+        {
+            CopyFolder(Path.Combine(Path.GetDirectoryName(typeof(ProgramFixture).Assembly.Location), "responses"), ResponseFolder);
+            Send("api_start2");
+            Send("api_port/port");
+            SendAndWait("api_get_member/slot_item");
         }
 
         /// <summary>応答ファイルを差し替える</summary>
@@ -108,7 +162,6 @@ namespace KanColleSupportTool.Tests
             while (!condition())
             {
                 Assert.True(DateTime.Now < limit, "時間内に条件を満たしませんでした");
-                Application.DoEvents();
                 Thread.Sleep(20);
             }
         }
