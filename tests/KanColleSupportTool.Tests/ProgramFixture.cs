@@ -54,14 +54,14 @@ namespace KanColleSupportTool.Tests
             ui.IsBackground = true;
             ui.Start();
             // ロードが終わるとプロキシが待ち受けを始める
-            WaitUntil(() => ProxyAccepts());
+            WaitUntil(() => ProxyAccepts(ProxyPort));
         }
 
-        private bool ProxyAccepts()
+        public static bool ProxyAccepts(int port)
         {
             try
             {
-                new TcpClient("127.0.0.1", ProxyPort).Close();
+                new TcpClient("127.0.0.1", port).Close();
                 return true;
             }
             catch (SocketException)

@@ -1,0 +1,160 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using KanColleSupportTool;
+using Xunit;
+
+namespace KanColleSupportTool.Tests
+{
+    /// <summary>
+    /// 起動と、通信を読んだ後の各ウィンドウの表示
+    /// </summary>
+    [Collection("Program")]
+    public class WindowTests
+    {
+        private readonly ProgramFixture fx;
+
+        public WindowTests(ProgramFixture fixture)
+        {
+            fx = fixture;
+        }
+
+        private static string[] Names(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(row => ((ShipDataList)row.DataBoundItem).Name).ToArray();
+        }
+
+        [Fact]
+        public void Main_MakesLoadsAndClosesTheWindow_AndSavesSettingsAndHistories()
+        {
+            string settingFile = Path.ChangeExtension(Assembly.GetEntryAssembly().Location, ".xml");
+            Settings setting = new Settings(settingFile);
+            setting.ProxyPort = (ushort)ProgramFixture.FreePort();
+            setting.SaveSettings();
+            File.Delete(Path.Combine(fx.ExeFolder, DropHistoryManager.DropHistoryFileName));
+            Settings fixtureSetting = Program.Setting;
+
+            Thread main = new Thread(() => typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null));
+            main.SetApartmentState(ApartmentState.STA);
+            main.IsBackground = true;
+            main.Start();
+            try
+            {
+                ProgramFixture.WaitUntil(() => ProgramFixture.ProxyAccepts(setting.ProxyPort));
+                MainForm form = fx.UI(() => Application.OpenForms.OfType<MainForm>().First(f => f != fx.Form));
+                form.Invoke((Action)(() => { form.TopMost = true; form.Close(); }));
+                Assert.True(main.Join(20000));
+
+                Assert.True(Settings.LoadSettings(settingFile).TopMost);
+                Assert.True(File.Exists(Path.Combine(fx.ExeFolder, DropHistoryManager.DropHistoryFileName)));
+                Assert.True(File.Exists(Path.Combine(fx.ExeFolder, KDockHistoryManager.KDockHistoryFileName)));
+            }
+            finally
+            {
+                Program.Setting = fixtureSetting;
+                Fiddler.FiddlerApplication.Startup(fx.ProxyPort, false, true);
+            }
+        }
+
+        [Fact]
+        public void ShipList_SortsByEachMenuOrder_AndSplitsByType()
+        {
+            fx.SendBasics();
+            Program.Setting.ShipListSort = Settings.SHIP_SORT_LV;
+            fx.UI(() =>
+            {
+                ShipListForm form = new ShipListForm();
+                form.Show();
+                DataGridView all = ProgramFixture.Find<DataGridView>(form, "gridAllShip");
+                Assert.Equal(new[] { "長門", "赤城", "最上", "伊168", "睦月", "夕張", "如月" }, Names(all));
+
+                form.ContextMenuStrip.Items["tsmiTypeSort"].PerformClick();
+                Assert.Equal(new[] { "伊168", "赤城", "長門", "最上", "夕張", "睦月", "如月" }, Names(all));
+                form.ContextMenuStrip.Items["tsmiNewSort"].PerformClick();
+                Assert.Equal(new[] { "伊168", "夕張", "最上", "如月", "睦月", "赤城", "長門" }, Names(all));
+                form.ContextMenuStrip.Items["tsmiRepairSort"].PerformClick();
+                Assert.Equal(new[] { "長門", "最上", "睦月", "如月", "赤城", "夕張", "伊168" }, Names(all));
+                Assert.Equal(Settings.SHIP_SORT_REPAIR, Program.Setting.ShipListSort);
+
+                Assert.Equal(new[] { "長門" }, Names(ProgramFixture.Find<DataGridView>(form, "gridBBList")));
+                Assert.Equal(new[] { "赤城" }, Names(ProgramFixture.Find<DataGridView>(form, "gridCVList")));
+                Assert.Equal(new[] { "最上" }, Names(ProgramFixture.Find<DataGridView>(form, "gridCAList")));
+                Assert.Equal(new[] { "夕張" }, Names(ProgramFixture.Find<DataGridView>(form, "gridCLList")));
+                Assert.Equal(new[] { "睦月", "如月" }, Names(ProgramFixture.Find<DataGridView>(form, "gridDDList")));
+                Assert.Equal(new[] { "伊168" }, Names(ProgramFixture.Find<DataGridView>(form, "gridSSList")));
+                Assert.Empty(Names(ProgramFixture.Find<DataGridView>(form, "gridOtherList")));
+
+                ShipDataList nagato = (ShipDataList)all.Rows[0].DataBoundItem;
+                Assert.Equal(new object[] { "41cm連装砲", "13号対空電探", 20, 6 }, new object[] { nagato.Equip1, nagato.Equip2, nagato.EquipKaryoku, nagato.EquipTaiku });
+                form.Dispose();
+            });
+        }
+
+        [Fact]
+        public void SlotItemList_CountsEachKind_InTypeOrder_AndListsTheShipsCarryingIt()
+        {
+            fx.SendBasics();
+            fx.UI(() =>
+            {
+                SlotItemListForm form = new SlotItemListForm();
+                form.Show();
+                DataGridView grid = ProgramFixture.Find<DataGridView>(form, "gridSlotItemList");
+                List<SlotItemDataList> rows = grid.Rows.Cast<DataGridViewRow>().Select(row => (SlotItemDataList)row.DataBoundItem).ToList();
+
+                Assert.Equal(new[] { "12cm単装砲", "41cm連装砲", "61cm四連装(酸素)魚雷", "零式艦戦21型", "九九式艦爆", "九七式艦攻", "零式水上偵察機", "13号対空電探" },
+                             rows.Select(row => row.Name).ToArray());
+                Assert.Equal(2, rows[0].HoldingsNumber);
+                EquipShipDataList ship = Assert.Single(rows[7].EquipShipList);
+                Assert.Equal(new object[] { "長門", 45, "+3" }, new object[] { ship.Name, ship.Lv, ship.SlotItemLv });
+                form.Dispose();
+            });
+        }
+
+        [Fact]
+        public void QuestRows_ListTheTakenQuestsOfEveryPage_InOrder()
+        {
+            fx.SetResponse("api_get_member/questlist", "{\"api_result\":1,\"api_data\":{\"api_count\":3,\"api_page_count\":2,\"api_disp_page\":1,\"api_list\":["
+                + "{\"api_no\":201,\"api_state\":2,\"api_title\":\"敵艦隊を撃破せよ！\",\"api_progress_flag\":1},"
+                + "{\"api_no\":301,\"api_state\":1,\"api_title\":\"「演習」で練度向上！\",\"api_progress_flag\":0}]}}");
+            fx.SendAndWait("api_get_member/questlist", "api_page_no=1");
+            fx.SetResponse("api_get_member/questlist", "{\"api_result\":1,\"api_data\":{\"api_count\":3,\"api_page_count\":2,\"api_disp_page\":2,\"api_list\":["
+                + "{\"api_no\":402,\"api_state\":3,\"api_title\":\"「遠征」を3回成功させよう！\",\"api_progress_flag\":2},-1,-1,-1,-1]}}");
+            fx.SendAndWait("api_get_member/questlist", "api_page_no=2");
+
+            string[] expected = { "敵艦隊を撃破せよ！", "50%", "「遠征」を3回成功させよう！", "達成！", "－" };
+            ProgramFixture.WaitUntil(() => fx.UI(() => new[] {
+                ProgramFixture.Find<Label>(fx.Form, "lblQuest1Name").Text, ProgramFixture.Find<Label>(fx.Form, "lblQuest1Count").Text,
+                ProgramFixture.Find<Label>(fx.Form, "lblQuest2Name").Text, ProgramFixture.Find<Label>(fx.Form, "lblQuest2Count").Text,
+                ProgramFixture.Find<Label>(fx.Form, "lblQuest3Name").Text }).SequenceEqual(expected));
+        }
+
+        [Fact]
+        public void FleetInfo_ShowsSearchAndAirValues_AndCapturesTheWindow()
+        {
+            fx.SendBasics();
+            string folder = Path.Combine(fx.ResponseFolder, "capture");
+            Directory.CreateDirectory(folder);
+            Program.Setting.CaptureFleetInfoSaveFolder = folder;
+            Program.Setting.CaptureFleetInfoImageType = "BMP";
+            fx.UI(() =>
+            {
+                FleetInfoForm form = new FleetInfoForm();
+                form.Show();
+                Assert.Equal("1.7", ProgramFixture.Find<Label>(form, "lblSearchOpe").Text);
+                Assert.Equal("21/21", ProgramFixture.Find<Label>(form, "lblAirSuperiority").Text);
+                Assert.Equal("18/18", ProgramFixture.Find<Label>(form, "lblShip2EquipNum1").Text);
+                Assert.Equal("+3", ProgramFixture.Find<Label>(form, "lblShip1EquipLevel2").Text);
+
+                ProgramFixture.Find<Button>(form, "btnCapture").PerformClick();
+                form.Dispose();
+            });
+            string file = Assert.Single(Directory.GetFiles(folder));
+            Assert.Matches(@"^\d{8}_\d{6}_00\.bmp$", Path.GetFileName(file));
+            Assert.Equal(new byte[] { (byte)'B', (byte)'M' }, File.ReadAllBytes(file).Take(2).ToArray());
+        }
+    }
+}
