@@ -10,7 +10,7 @@ namespace KanColleSupportTool {
         BindingSource bsSlotItemEquipShipList = new BindingSource();
 
         List<SlotItemDataList> slotItemList = new List<SlotItemDataList>();
-        List<string> equipShipList = new List<string>();
+        List<EquipShipDataList> equipShipList = new List<EquipShipDataList>();
 
         public bool bSlotItemUpdate;
 
