@@ -98,9 +98,10 @@ namespace KanColleSupportTool.Tests
         public void SlotItemList_CountsEachKind_InTypeOrder_AndListsTheShipsCarryingIt()
         {
             fx.SendBasics();
+            SlotItemListForm form = null;
             fx.UI(() =>
             {
-                SlotItemListForm form = new SlotItemListForm();
+                form = new SlotItemListForm();
                 form.Show();
                 DataGridView grid = ProgramFixture.Find<DataGridView>(form, "gridSlotItemList");
                 List<SlotItemDataList> rows = grid.Rows.Cast<DataGridViewRow>().Select(row => (SlotItemDataList)row.DataBoundItem).ToList();
@@ -110,8 +111,14 @@ namespace KanColleSupportTool.Tests
                 Assert.Equal(2, rows[0].HoldingsNumber);
                 EquipShipDataList ship = Assert.Single(rows[7].EquipShipList);
                 Assert.Equal(new object[] { "長門", 45, "+3" }, new object[] { ship.Name, ship.Lv, ship.SlotItemLv });
-                form.Dispose();
+                form.bSlotItemUpdate = true;
             });
+
+            // 選択中の装備 (先頭の12cm単装砲) を積んでいる艦が右の一覧に出る
+            DataGridView ships = ProgramFixture.Find<DataGridView>(form, "gridEquipShipList");
+            ProgramFixture.WaitUntil(() => fx.UI(() => ships.Rows.Count == 1
+                && new[] { "", "睦月", "20" }.SequenceEqual(ships.Rows[0].Cells.Cast<DataGridViewCell>().Select(cell => Convert.ToString(cell.FormattedValue)))));
+            fx.UI(() => form.Dispose());
         }
 
         [Fact]
