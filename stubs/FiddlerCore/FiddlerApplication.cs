@@ -1,7 +1,7 @@
 // FiddlerCore の代替（スタブ）
 // 本物の FiddlerCore はどのレジストリからも取得できないため、本ツールが呼ぶメンバだけを持つ小さな HTTP プロキシ。
-// 127.0.0.1 の指定ポートで待ち受け、受けたリクエストを宛先サーバへ転送し、応答をクライアントへ返した後に
-// AfterSessionComplete を発生させる。システムプロキシへの登録と HTTPS の復号は行わない。
+// 127.0.0.1 の指定ポートで待ち受け、受けたリクエストを宛先サーバへ転送し、応答をクライアントへ返した後、
+// 接続を閉じる前に AfterSessionComplete を発生させる。システムプロキシへの登録と HTTPS の復号は行わない。
 using System;
 using System.IO;
 using System.Net;
@@ -119,15 +119,16 @@ namespace Fiddler
                     cs.Write(answer, 0, answer.Length);
 
                     ParseResponse(oSession, answer);
+
+                    // クライアントとの接続を閉じる前に発生させ、同じクライアントのセッションを送られた順に渡す
+                    SessionStateHandler handler = AfterSessionComplete;
+                    if (handler != null) handler(oSession);
                 }
             }
             catch (Exception)
             {
                 return;
             }
-
-            SessionStateHandler handler = AfterSessionComplete;
-            if (handler != null) handler(oSession);
         }
 
         static void ParseResponse(Session oSession, byte[] answer)

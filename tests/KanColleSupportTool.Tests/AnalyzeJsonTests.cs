@@ -68,7 +68,12 @@ namespace KanColleSupportTool.Tests
             Assert.Equal(2, Program.objSlotItem.GetSlotItemNum(1));
             Assert.Equal(9, ReadBack<SlotItem>(MasterFile.SLOT_ITEM_FILE).Data.Count);
             Assert.Equal(new[] { 100, 110 }, Program.objRecord.Data.Ship);
-            Assert.Equal(50, ReadBack<Record>(MasterFile.RECORD_FILE).Data.Level);
+            // 目印の record はオブジェクトになった後にファイルへ書かれるので、書き終わるのを待つ
+            ProgramFixture.WaitUntil(() =>
+            {
+                try { return ReadBack<Record>(MasterFile.RECORD_FILE).Data.Level == 50; }
+                catch (Exception) { return false; }
+            });
         }
 
         [Fact]
