@@ -543,12 +543,12 @@ namespace KanColleSupportTool
 		{
 			if ( Program.objPort != null )
 			{
-                int iMinCond = 101;
-
                 List<DeckInfo> _DeckInfos = Program.objPort.Data.DeckInfoData;
 
 				foreach( DeckInfo _DeckInfo in _DeckInfos)
 				{
+                    int iMinCond = 101;
+
                     Boolean bDamage = false;
 
                     for (int i = 1; i <= 6; i++)

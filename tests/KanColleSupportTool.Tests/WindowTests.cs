@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using KanColleSupportTool;
@@ -34,6 +37,7 @@ namespace KanColleSupportTool.Tests
             string settingFile = Path.ChangeExtension(Assembly.GetEntryAssembly().Location, ".xml");
             Settings setting = new Settings(settingFile);
             setting.ProxyPort = (ushort)ProgramFixture.FreePort();
+            setting.TopMost = true;
             setting.SaveSettings();
             File.Delete(Path.Combine(fx.ExeFolder, DropHistoryManager.DropHistoryFileName));
             Settings fixtureSetting = Program.Setting;
@@ -46,10 +50,13 @@ namespace KanColleSupportTool.Tests
             {
                 ProgramFixture.WaitUntil(() => ProgramFixture.ProxyAccepts(setting.ProxyPort));
                 MainForm form = fx.UI(() => Application.OpenForms.OfType<MainForm>().First(f => f != fx.Form));
-                form.Invoke((Action)(() => { form.TopMost = true; form.Close(); }));
+                // 表示後 (Shown) に設定の TopMost がメニューへ反映されるのを待ってから、変えて閉じる
+                ToolStripMenuItem topmost = (ToolStripMenuItem)form.ContextMenuStrip.Items["tsmiMenuTopmost"];
+                ProgramFixture.WaitUntil(() => (bool)form.Invoke((Func<bool>)(() => topmost.Checked)));
+                form.Invoke((Action)(() => { form.TopMost = false; form.Close(); }));
                 Assert.True(main.Join(20000));
 
-                Assert.True(Settings.LoadSettings(settingFile).TopMost);
+                Assert.False(Settings.LoadSettings(settingFile).TopMost);
                 Assert.True(File.Exists(Path.Combine(fx.ExeFolder, DropHistoryManager.DropHistoryFileName)));
                 Assert.True(File.Exists(Path.Combine(fx.ExeFolder, KDockHistoryManager.KDockHistoryFileName)));
             }
@@ -57,6 +64,90 @@ namespace KanColleSupportTool.Tests
             {
                 Program.Setting = fixtureSetting;
                 Fiddler.FiddlerApplication.Startup(fx.ProxyPort, false, true);
+            }
+        }
+
+        /// <summary>見本の母港の応答の一部を置き換えて送り、解析されるのを待つ</summary>
+        private void SendPort(string from, string to)
+        {
+            string sample = Path.Combine(Path.GetDirectoryName(typeof(ProgramFixture).Assembly.Location), "responses", "api_port", "port.json");
+            fx.SetResponse("api_port/port", File.ReadAllText(sample, Encoding.UTF8).Replace(from, to));
+            fx.SendAndWait("api_port/port");
+        }
+
+        [Fact]
+        public void PortView_ShowsTheExpeditionEndingSoon_TheConds_AndTheHeavyDamage()
+        {
+            fx.SendBasics();
+            long end = (long)(DateTime.UtcNow.AddSeconds(50) - new DateTime(1970, 1, 1)).TotalMilliseconds;
+            SendPort("1700001800000", end.ToString());
+
+            Label damage = ProgramFixture.Find<Label>(fx.Form, "lblNo1Kantai");
+            Label time = ProgramFixture.Find<Label>(fx.Form, "lblNo2KantaiTime");
+            bool damageShown = false;
+            ProgramFixture.WaitUntil(() => fx.UI(() =>
+            {
+                damageShown |= damage.Text == "大破";
+                return damageShown
+                    && ProgramFixture.Find<Label>(fx.Form, "lblNo2KantaiName").Text == "5:海上護衛任務"
+                    && Regex.IsMatch(time.Text, @"^00:00:[0-5]\d$") && time.BackColor == Color.Orange
+                    && new[] { "49", "55", "25", "15" }.SequenceEqual(new[] { 1, 2, 3, 4 }.Select(i => ProgramFixture.Find<Label>(fx.Form, "lblCond1_" + i).Text));
+            }));
+        }
+
+        [Fact]
+        public void CondRecovery_IsJudgedForEachFleet_WhileAnotherIsStillTired()
+        {
+            bool[] recovered = (bool[])typeof(MainForm).GetField("playSoundCond", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fx.Form);
+            fx.SendBasics();
+            Program.Setting.CondCountCalc = true;
+            try
+            {
+                // 第1艦隊にはコンディション15の艦がいるまま、第2艦隊の艦が30から45になる
+                string ship5 = "\"api_cond\": 40, \"api_locked\": 0, \"api_karyoku\": [30";
+                SendPort(ship5, ship5.Replace("40", "30"));
+                ProgramFixture.WaitUntil(() => fx.UI(() => !recovered[1]));
+                SendPort(ship5, ship5.Replace("40", "45"));
+                ProgramFixture.WaitUntil(() => fx.UI(() => recovered[1]));
+                Assert.False(fx.UI(() => recovered[0]));
+            }
+            finally
+            {
+                Program.Setting.CondCountCalc = false;
+            }
+        }
+
+        [Fact]
+        public void SettingDialog_MovesTheProxyToTheNewPort_AndKeepsTheValues()
+        {
+            int oldPort = fx.ProxyPort;
+            int newPort = ProgramFixture.FreePort();
+            fx.Form.BeginInvoke((Action)(() => fx.Form.ContextMenuStrip.Items["tsmiSetting"].PerformClick()));
+            try
+            {
+                SettingForm dialog = null;
+                ProgramFixture.WaitUntil(() => (dialog = fx.UI(() => Application.OpenForms.OfType<SettingForm>().FirstOrDefault())) != null);
+                fx.UI(() =>
+                {
+                    ProgramFixture.Find<NumericUpDown>(dialog, "numProxyPort").Value = newPort;
+                    ProgramFixture.Find<CheckBox>(dialog, "chkPossessionRemain").Checked = true;
+                    ProgramFixture.Find<Button>(dialog, "btnSet").PerformClick();
+                });
+                fx.ProxyPort = newPort;
+                Record before = Program.objRecord;
+                Assert.StartsWith("svdata={", fx.Send("api_get_member/record"));
+                ProgramFixture.WaitUntil(() => Program.objRecord != before);
+
+                Assert.False(ProgramFixture.ProxyAccepts(oldPort));
+                Assert.Equal(newPort, Program.Setting.ProxyPort);
+                Assert.True(Program.Setting.PossessionRemainCheck);
+            }
+            finally
+            {
+                fx.ProxyPort = oldPort;
+                Program.Setting.ProxyPort = (ushort)oldPort;
+                Program.Setting.PossessionRemainCheck = false;
+                Fiddler.FiddlerApplication.Startup(oldPort, false, true);
             }
         }
 
