@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Text;
 using System.Security.Cryptography;
 using System.Web.Security;
@@ -32,8 +33,8 @@ namespace KanColleSupportTool
 			//初期化ベクトル
 			aes.IV = Encoding.UTF8.GetBytes(_aesIV);
 
-			//共有鍵
-			aes.Key = Encoding.UTF8.GetBytes(_aesKey);
+			//共有鍵 (日本語の名前でも128bitになるよう先頭の16バイト)
+			aes.Key = Encoding.UTF8.GetBytes(_aesKey).Take(16).ToArray();
 
 			//暗号利用モードの設定（CBCモード）
 			aes.Mode = CipherMode.CBC;
@@ -69,8 +70,8 @@ namespace KanColleSupportTool
 			//初期化ベクトル
 			aes.IV = Encoding.UTF8.GetBytes(Encoding.Unicode.GetString(Convert.FromBase64String(text.Substring(0, 44))));
 
-			//共有鍵
-			aes.Key = Encoding.UTF8.GetBytes(_aesKey);
+			//共有鍵 (日本語の名前でも128bitになるよう先頭の16バイト)
+			aes.Key = Encoding.UTF8.GetBytes(_aesKey).Take(16).ToArray();
 
 			//暗号利用モードの設定（CBCモード）
 			aes.Mode = CipherMode.CBC;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using KanColleSupportTool;
 using Xunit;
 
@@ -69,6 +70,11 @@ namespace KanColleSupportTool.Tests
             string damaged = file.ReadMasterFile();
             damaged = damaged.Substring(0, damaged.Length - 8) + "AAAAAAA=";
             Assert.ThrowsAny<Exception>(() => new Crypt().Decrypt(damaged));
+
+            // 日本語のマシン名・ユーザ名 (鍵の16文字が16バイトを超える) でも暗号化・復号できる
+            Crypt japanese = new Crypt();
+            typeof(Crypt).GetField("_aesKey", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(japanese, ("PC" + "提督" + "0123456789abcdef").Substring(0, 16));
+            Assert.Equal(json, japanese.Decrypt(japanese.Encrypt(json)));
         }
 
         [Fact]
