@@ -72,7 +72,7 @@ namespace KanColleSupportTool
             {
                 Program.Setting.DropHistoryWindowMaximized = false;
             }
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             this.Visible = false;
         }
 

@@ -410,7 +410,7 @@ namespace KanColleSupportTool
                 Program.Setting.ShipListWindowMaximized = false;
             }
 
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             this.Visible = false;
         }
 

@@ -161,7 +161,7 @@ namespace KanColleSupportTool {
                 Program.Setting.SlotItemListWindowMaximized=false;
             }
 
-            e.Cancel=true;
+            e.Cancel=e.CloseReason==CloseReason.UserClosing;
             this.Visible=false;
         }
 

@@ -677,7 +677,7 @@ namespace KanColleSupportTool
       {
         Program.Setting.FleetInfoWindowMaximized = false;
       }
-      e.Cancel = true;
+      e.Cancel = e.CloseReason == CloseReason.UserClosing;
       this.Visible = false;
     }
 

@@ -152,6 +152,34 @@ namespace KanColleSupportTool.Tests
         }
 
         [Fact]
+        public void ToolWindows_HideWhenTheUserClosesThem_ButLetTheApplicationExit()
+        {
+            fx.SendBasics();
+            MethodInfo onFormClosing = typeof(Form).GetMethod("OnFormClosing", BindingFlags.NonPublic | BindingFlags.Instance);
+            ProgramFixture.WaitUntil(() => fx.UI(() => fx.Form.ContextMenuStrip.Items["tsmiFleetList"].Enabled));
+            fx.UI(() =>
+            {
+                foreach (string item in new[] { "tsmiShipList", "tsmiSlotItemList", "tsmiFleetList", "tsmiKDockHistory", "tsmiCreateSlotItemHistory", "tsmiDropHistory" })
+                {
+                    Form[] before = Application.OpenForms.Cast<Form>().ToArray();
+                    fx.Form.ContextMenuStrip.Items[item].PerformClick();
+                    Form window = Application.OpenForms.Cast<Form>().Except(before).Single();
+                    window.Close();
+                    Assert.False(window.Visible, item);
+                    Assert.False(window.IsDisposed, item);
+
+                    // アプリケーションの終了や Windows のシャットダウンは止めない
+                    foreach (CloseReason reason in new[] { CloseReason.ApplicationExitCall, CloseReason.WindowsShutDown })
+                    {
+                        FormClosingEventArgs args = new FormClosingEventArgs(reason, false);
+                        onFormClosing.Invoke(window, new object[] { args });
+                        Assert.False(args.Cancel, item + " " + reason);
+                    }
+                }
+            });
+        }
+
+        [Fact]
         public void ShipList_SortsByEachMenuOrder_AndSplitsByType()
         {
             fx.SendBasics();

@@ -60,7 +60,7 @@ namespace KanColleSupportTool
                 Program.Setting.KDockHistoryWindowMaximized = false;
             }
 
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             Visible = false;
         }
 
