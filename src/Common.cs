@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 
 namespace KanColleSupportTool
 {
@@ -70,14 +69,6 @@ namespace KanColleSupportTool
                 if (info != null) equipList.Add(info);
             }
             return equipList;
-        }
-
-        /// <summary>
-        /// フォルダとファイル名を結合する
-        /// </summary>
-        public static string JoinPath(string path, string fileName)
-        {
-            return Path.Combine(path, fileName);
         }
     }
 }

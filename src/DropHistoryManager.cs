@@ -13,7 +13,7 @@ namespace KanColleSupportTool
         /// </summary>
         public static List<DropHistory> LoadDropHistory(string FilePath)
         {
-            string TargetFileName = Common.JoinPath(FilePath, DropHistoryFileName);
+            string TargetFileName = Path.Combine(FilePath, DropHistoryFileName);
 
             List<DropHistory> Data;
             if (File.Exists(TargetFileName)) {
@@ -35,7 +35,7 @@ namespace KanColleSupportTool
         {
             XmlSerializer Serializer = new XmlSerializer(typeof(List<DropHistory>));
 
-            FileStream fs = new FileStream(Common.JoinPath(FilePath, DropHistoryFileName), FileMode.Create);
+            FileStream fs = new FileStream(Path.Combine(FilePath, DropHistoryFileName), FileMode.Create);
 
             Serializer.Serialize(fs, SaveList);
             fs.Close();

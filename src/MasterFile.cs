@@ -31,7 +31,7 @@ namespace KanColleSupportTool {
 
 		public Boolean IsMasterFile(String strMasterFileName) {
 			if(strMasterFileName == null) { return false; }
-			return File.Exists(Common.JoinPath(_curDir, strMasterFileName));
+			return File.Exists(Path.Combine(_curDir, strMasterFileName));
 		}
 
 		public String ReadMasterFile() {
@@ -42,7 +42,7 @@ namespace KanColleSupportTool {
 			StreamReader	sr;
 
 			try {
-				sr = new StreamReader(Common.JoinPath(_curDir, strMasterFileName));
+				sr = new StreamReader(Path.Combine(_curDir, strMasterFileName));
 			}
 			catch {
 				return "";
@@ -71,7 +71,7 @@ namespace KanColleSupportTool {
 			StreamWriter	sw;
 
 			try {
-				sw = new StreamWriter(Common.JoinPath(_curDir, strMasterFileName), false);
+				sw = new StreamWriter(Path.Combine(_curDir, strMasterFileName), false);
 			}
 			catch {
 				return;
@@ -93,7 +93,7 @@ namespace KanColleSupportTool {
 
 		public DateTime GetTime(string strMasterFileName){
 			try
-			{	return File.GetLastWriteTime(Common.JoinPath(_curDir, strMasterFileName));
+			{	return File.GetLastWriteTime(Path.Combine(_curDir, strMasterFileName));
 			}	catch
 			{
 				return DateTime.Now;
