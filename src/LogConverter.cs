@@ -13,7 +13,7 @@ namespace KanColleSupportTool
 
 	/* 古いドロップ履歴形式のチェック */
 		public static Boolean IsOldDropHistory(string FilePath) {
-			if (File.Exists(Common.JoinPath(FilePath, DropHistoryManager.DropHistoryFileName)))
+			if (File.Exists(Path.Combine(FilePath, DropHistoryManager.DropHistoryFileName)))
 			{
 				return true;
 			}
@@ -27,7 +27,6 @@ namespace KanColleSupportTool
 		public static void ConvertDropHistory(string FilePath)
 		{
 			List<DropHistory> DropLst = new List<DropHistory>();
-			List<DropHistory> DropData = new List<DropHistory>();
 			DropHistoryManager.SaveDropHistory(FilePath, DropLst);
 		}
 	}
