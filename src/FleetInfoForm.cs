@@ -399,7 +399,7 @@ namespace KanColleSupportTool
         {
           continue;
         }
-        total += Math.Sqrt((double)objShipInfo.Sakuteki[0]);
+        total += Math.Sqrt(objShipInfo.Sakuteki[0]);
 
         // 艦船装備情報取得
         List<SlotItemInfo> objEquipInfo = Common.GetEquipList(objShipInfo.Slot, Program.objSlotItem.Data);

@@ -67,7 +67,7 @@ namespace KanColleSupportTool
             // Fiddlerのイベントとかの初期化
             FiddlerApplication.AfterSessionComplete += FiddlerApplication_AfterSessionComplete;
             CONFIG.IgnoreServerCertErrors = false;
-            FiddlerApplication.Startup((int)Program.Setting.ProxyPort, Program.Setting.AutoProxyEnable, true);
+            FiddlerApplication.Startup(Program.Setting.ProxyPort, Program.Setting.AutoProxyEnable, true);
 
             // サウンド再生設定
             this.tsmiCondSoundFlag.Enabled = Program.Setting.CondCountCalc;

@@ -240,80 +240,80 @@ public class Settings {
 			System.IO.FileAccess.Read);
 
 		XmlSerializer serializer = new XmlSerializer(typeof(Settings));
-		Object obj = serializer.Deserialize(fs);
+		Settings obj = (Settings)serializer.Deserialize(fs);
 		fs.Close();
 
 		/* 設定ファイルから逆シリアライズされたオブジェクトの補足情報として */
-		((Settings)obj)._strSettingFilePath = strSettingFilePath;
+		obj._strSettingFilePath = strSettingFilePath;
 
 		/* プロキシポートが0などになっていたら初期化する */
-		if ((((Settings)obj).ProxyPort < 1024) || (65535 < ((Settings)obj).ProxyPort))
+		if ((obj.ProxyPort < 1024) || (65535 < obj.ProxyPort))
 		{
-			((Settings)obj).ProxyPort = 8877;
+			obj.ProxyPort = 8877;
 		}
 
 		/* 残枠基準値チェック 艦船 */
-		if ((((Settings)obj).ShipRemainNum < 0) || (25 < ((Settings)obj).ShipRemainNum))
+		if ((obj.ShipRemainNum < 0) || (25 < obj.ShipRemainNum))
 		{
-			((Settings)obj).ShipRemainNum = 10;
+			obj.ShipRemainNum = 10;
 		}
 
 		/* 残枠基準値チェック 装備 */
-		if ((((Settings)obj).EquipRemainNum < 0) || (100 < ((Settings)obj).EquipRemainNum))
+		if ((obj.EquipRemainNum < 0) || (100 < obj.EquipRemainNum))
 		{
-			((Settings)obj).EquipRemainNum = 25;
+			obj.EquipRemainNum = 25;
 		}
 
 		/* コンディション基準値チェック */
-		if ((((Settings)obj).CondReferenceValue < 1) || (99 < ((Settings)obj).CondReferenceValue))
+		if ((obj.CondReferenceValue < 1) || (99 < obj.CondReferenceValue))
 		{
-			((Settings)obj).CondReferenceValue = 40; // コンディション40
+			obj.CondReferenceValue = 40; // コンディション40
 		}
 		
 		/* 音量チェック */
-		if ((((Settings)obj).CondSoundVolume < 0) || (1000 < ((Settings)obj).CondSoundVolume))
+		if ((obj.CondSoundVolume < 0) || (1000 < obj.CondSoundVolume))
 		{
-			((Settings)obj).CondSoundVolume = 1000;
+			obj.CondSoundVolume = 1000;
 		}
 
-		if ((((Settings)obj).DeckColorChangeMinute < 2) || (10 < ((Settings)obj).DeckColorChangeMinute))
+		if ((obj.DeckColorChangeMinute < 2) || (10 < obj.DeckColorChangeMinute))
 		{
-			((Settings)obj).DeckColorChangeMinute = 5;
+			obj.DeckColorChangeMinute = 5;
 		}
 
 		/* 音量チェック */
-		if ((((Settings)obj).DeckSoundVolume < 0) || (1000 < ((Settings)obj).DeckSoundVolume))
+		if ((obj.DeckSoundVolume < 0) || (1000 < obj.DeckSoundVolume))
 		{
-			((Settings)obj).DeckSoundVolume = 1000;
+			obj.DeckSoundVolume = 1000;
 		}
 		
 		/* 音量チェック */
-		if ((((Settings)obj).NDockSoundVolume < 0) || (1000 < ((Settings)obj).NDockSoundVolume))
+		if ((obj.NDockSoundVolume < 0) || (1000 < obj.NDockSoundVolume))
 		{
-			((Settings)obj).NDockSoundVolume = 1000;
+			obj.NDockSoundVolume = 1000;
 		}
 		
 		/* 音量チェック */
-		if ((((Settings)obj).KDockSoundVolume < 0) || (1000 < ((Settings)obj).KDockSoundVolume))
+		if ((obj.KDockSoundVolume < 0) || (1000 < obj.KDockSoundVolume))
 		{
-			((Settings)obj).KDockSoundVolume = 1000;
+			obj.KDockSoundVolume = 1000;
 		}
 		
 		/* 互換性チェック */
-		if (((Settings)obj).SlotItemListSplitter == 0)
+		if (obj.SlotItemListSplitter == 0)
 		{
-			((Settings)obj).SlotItemListSplitter = 300;
+			obj.SlotItemListSplitter = 300;
 		}
 
 		/* 互換性チェック */
-		if ((((Settings)obj).CaptureFleetInfoImageType != "PNG") &&
-			(((Settings)obj).CaptureFleetInfoImageType != "JPG") &&
-			(((Settings)obj).CaptureFleetInfoImageType != "BMP"))
+		if ((obj.CaptureFleetInfoImageType != "PNG") &&
+			(obj.CaptureFleetInfoImageType != "JPG") &&
+			(obj.CaptureFleetInfoImageType != "BMP"))
 		{
-			((Settings)obj).CaptureFleetInfoImageType = "PNG";
+			obj.CaptureFleetInfoImageType = "PNG";
 		}
 
-		return (Settings)obj;
+		return obj;
 	}
 
 	public void SaveSettings() {
