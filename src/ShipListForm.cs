@@ -131,7 +131,7 @@ namespace KanColleSupportTool
             var dataCLList = new List<ShipDataList>();
             var dataDDList = new List<ShipDataList>();
             var dataSSList = new List<ShipDataList>();
-            var dataLHAList = new List<ShipDataList>();
+            var dataOtherList = new List<ShipDataList>();
 
             foreach(var objInfo in Program.objPort.Data.ShipInfoData) {
                 var objMaster = GetShipMasterInfo(Program.objKanColleMaster.Data.ShipMasterData, objInfo.ShipID);
@@ -232,9 +232,9 @@ namespace KanColleSupportTool
                     {
                         dataSSList.Add(dataInfo);
                     }
-                    if (isOtherType(objMaster.SType))
+                    if (IsOtherType(objMaster.SType))
                     {
-                        dataLHAList.Add(dataInfo);
+                        dataOtherList.Add(dataInfo);
                     }
                 }
             }
@@ -242,7 +242,7 @@ namespace KanColleSupportTool
             switch (Program.Setting.ShipListSort)
             {
                 default:
-                case 0:
+                case Settings.SHIP_SORT_LV:
                     dataList.Sort((a, b) => SortCompareByLv(a, b));
                     dataBBList.Sort((a, b) => SortCompareByLv(a, b));
                     dataCVList.Sort((a, b) => SortCompareByLv(a, b));
@@ -250,19 +250,19 @@ namespace KanColleSupportTool
                     dataCLList.Sort((a, b) => SortCompareByLv(a, b));
                     dataDDList.Sort((a, b) => SortCompareByLv(a, b));
                     dataSSList.Sort((a, b) => SortCompareByLv(a, b));
-                    dataLHAList.Sort((a, b) => SortCompareByLv(a, b));
+                    dataOtherList.Sort((a, b) => SortCompareByLv(a, b));
                     break;
-                case 1:
-                    dataList.Sort((a, b) => SortCompareByID(a, b));
-                    dataBBList.Sort((a, b) => SortCompareByID(a, b));
-                    dataCVList.Sort((a, b) => SortCompareByID(a, b));
-                    dataCAList.Sort((a, b) => SortCompareByID(a, b));
-                    dataCLList.Sort((a, b) => SortCompareByID(a, b));
-                    dataDDList.Sort((a, b) => SortCompareByID(a, b));
-                    dataSSList.Sort((a, b) => SortCompareByID(a, b));
-                    dataLHAList.Sort((a, b) => SortCompareByID(a, b));
+                case Settings.SHIP_SORT_TYPE:
+                    dataList.Sort((a, b) => SortCompareByType(a, b));
+                    dataBBList.Sort((a, b) => SortCompareByType(a, b));
+                    dataCVList.Sort((a, b) => SortCompareByType(a, b));
+                    dataCAList.Sort((a, b) => SortCompareByType(a, b));
+                    dataCLList.Sort((a, b) => SortCompareByType(a, b));
+                    dataDDList.Sort((a, b) => SortCompareByType(a, b));
+                    dataSSList.Sort((a, b) => SortCompareByType(a, b));
+                    dataOtherList.Sort((a, b) => SortCompareByType(a, b));
                     break;
-                case 2:
+                case Settings.SHIP_SORT_NEW:
                     dataList.Sort((a, b) => SortCompareByNew(a, b));
                     dataBBList.Sort((a, b) => SortCompareByNew(a, b));
                     dataCVList.Sort((a, b) => SortCompareByNew(a, b));
@@ -270,9 +270,9 @@ namespace KanColleSupportTool
                     dataCLList.Sort((a, b) => SortCompareByNew(a, b));
                     dataDDList.Sort((a, b) => SortCompareByNew(a, b));
                     dataSSList.Sort((a, b) => SortCompareByNew(a, b));
-                    dataLHAList.Sort((a, b) => SortCompareByNew(a, b));
+                    dataOtherList.Sort((a, b) => SortCompareByNew(a, b));
                     break;
-                case 3:
+                case Settings.SHIP_SORT_REPAIR:
                     dataList.Sort((a, b) => SortCompareByRepair(a, b));
                     dataBBList.Sort((a, b) => SortCompareByRepair(a, b));
                     dataCVList.Sort((a, b) => SortCompareByRepair(a, b));
@@ -280,7 +280,7 @@ namespace KanColleSupportTool
                     dataCLList.Sort((a, b) => SortCompareByRepair(a, b));
                     dataDDList.Sort((a, b) => SortCompareByRepair(a, b));
                     dataSSList.Sort((a, b) => SortCompareByRepair(a, b));
-                    dataLHAList.Sort((a, b) => SortCompareByRepair(a, b));
+                    dataOtherList.Sort((a, b) => SortCompareByRepair(a, b));
                     break;
             }
 
@@ -291,11 +291,11 @@ namespace KanColleSupportTool
             bsCLShip.DataSource = dataCLList;
             bsDDShip.DataSource = dataDDList;
             bsSSShip.DataSource = dataSSList;
-            bsOtherShip.DataSource = dataLHAList;
+            bsOtherShip.DataSource = dataOtherList;
 
         }
 
-        private static int SortCompareByID(ShipDataList a, ShipDataList b)
+        private static int SortCompareByType(ShipDataList a, ShipDataList b)
         {
             int wk = b.ShipType - a.ShipType;
             if (wk == 0)
@@ -338,7 +338,7 @@ namespace KanColleSupportTool
 
         private static int SortCompareByRepair(ShipDataList a, ShipDataList b)
         {
-            int wk = (int)(((double)a.CurrentHP / (double)a.MaxHP - (double)b.CurrentHP/ (double)b.MaxHP) * 1000);
+            int wk = (int)(((double)a.CurrentHP / a.MaxHP - (double)b.CurrentHP/ b.MaxHP) * 1000);
             if (wk == 0)
             {
                 wk = a.SortNo - b.SortNo;
@@ -552,7 +552,7 @@ namespace KanColleSupportTool
 
             return false;
         }
-        private bool isOtherType(int type)
+        private bool IsOtherType(int type)
         {
             if (!(IsDD(type) || IsCL(type) || IsCA(type) || IsCV(type) || IsBB(type) || IsSS(type)))
             {
@@ -721,7 +721,7 @@ namespace KanColleSupportTool
         /// 右クリックメニューのチェック状態を並び順に合わせて設定します
         /// </summary>
         /// <param name="SortMode"></param>
-        private void SetRightClickMenu(int SortMode= 0)
+        private void SetRightClickMenu(int SortMode= Settings.SHIP_SORT_LV)
         {
             tsmiTypeSort.Checked = false;
             tsmiLvSort.Checked = false;
@@ -730,16 +730,16 @@ namespace KanColleSupportTool
 
             switch(SortMode){
                 default:
-                case 0:
+                case Settings.SHIP_SORT_LV:
                     tsmiLvSort.Checked = true;
                     break;
-                case 1:
+                case Settings.SHIP_SORT_TYPE:
                     tsmiTypeSort.Checked = true;
                     break;
-                case 2:
+                case Settings.SHIP_SORT_NEW:
                     tsmiNewSort.Checked = true;
                     break;
-                case 3:
+                case Settings.SHIP_SORT_REPAIR:
                     tsmiRepairSort.Checked = true;
                     break;
             }
@@ -748,28 +748,28 @@ namespace KanColleSupportTool
 
         private void tsmiTypeSort_Click(object sender, EventArgs e)
         {
-            Program.Setting.ShipListSort = 1;
+            Program.Setting.ShipListSort = Settings.SHIP_SORT_TYPE;
             SetRightClickMenu(Program.Setting.ShipListSort);
             SetShipList();
         }
 
         private void tsmiLvSort_Click(object sender, EventArgs e)
         {
-            Program.Setting.ShipListSort = 0;
+            Program.Setting.ShipListSort = Settings.SHIP_SORT_LV;
             SetRightClickMenu(Program.Setting.ShipListSort);
             SetShipList();
         }
 
         private void tsmiNewSort_Click(object sender, EventArgs e)
         {
-            Program.Setting.ShipListSort = 2;
+            Program.Setting.ShipListSort = Settings.SHIP_SORT_NEW;
             SetRightClickMenu(Program.Setting.ShipListSort);
             SetShipList();
         }
 
         private void tsmiRepairSort_Click(object sender, EventArgs e)
         {
-            Program.Setting.ShipListSort = 3;
+            Program.Setting.ShipListSort = Settings.SHIP_SORT_REPAIR;
             SetRightClickMenu(Program.Setting.ShipListSort);
             SetShipList();
         }
