@@ -31,7 +31,7 @@ namespace KanColleSupportTool
         /// <summary>
         /// 開発履歴情報をセーブする
         /// </summary>
-        public static void SaveCreateSLotItemHistory(string FilePath, List<CreateSlotItemHistory> SaveList)
+        public static void SaveCreateSlotItemHistory(string FilePath, List<CreateSlotItemHistory> SaveList)
         {
             string TargetFileName = CreateFullPathFileName(FilePath);
 

@@ -553,7 +553,7 @@ namespace KanColleSupportTool
         #endregion
 
         #region "漢字ユニコード変換"
-        private string ConvartToUnicode(string input)
+        private string ConvertToUnicode(string input)
         {
             Encoding unicode = Encoding.Unicode;
 

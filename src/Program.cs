@@ -109,7 +109,7 @@ namespace KanColleSupportTool
                         KDockHistoryManager.SaveKDockHistory(FilePath, objKDockHistory);
 
                         // 終了時に装備開発履歴保存
-                        CreateSlotItemHistoryManager.SaveCreateSLotItemHistory(FilePath, objCreateSlotItemHistory);
+                        CreateSlotItemHistoryManager.SaveCreateSlotItemHistory(FilePath, objCreateSlotItemHistory);
 
                         // 終了時にドロップ履歴保存
                         DropHistoryManager.SaveDropHistory(FilePath, objDropHistory);

@@ -156,25 +156,25 @@ namespace KanColleSupportTool
         //---------------------------
         private void btnCondSoundSelect_Click(object sender, EventArgs e)
         {
-            txtCondSoundFile.Text = SlectSoundFileNameWnd(txtCondSoundFile.Text);
+            txtCondSoundFile.Text = SelectSoundFileNameWnd(txtCondSoundFile.Text);
         }
 
         private void btnDeckSoundSelect_Click(object sender, EventArgs e)
         {
-            txtDeckSoundFile.Text = SlectSoundFileNameWnd(txtDeckSoundFile.Text);
+            txtDeckSoundFile.Text = SelectSoundFileNameWnd(txtDeckSoundFile.Text);
         }
 
         private void btnNDockSoundSelect_Click(object sender, EventArgs e)
         {
-            txtNDockSoundFile.Text = SlectSoundFileNameWnd(txtNDockSoundFile.Text);
+            txtNDockSoundFile.Text = SelectSoundFileNameWnd(txtNDockSoundFile.Text);
         }
 
         private void btnKDockSoundSelect_Click(object sender, EventArgs e)
         {
-            txtKDockSoundFile.Text = SlectSoundFileNameWnd(txtKDockSoundFile.Text);
+            txtKDockSoundFile.Text = SelectSoundFileNameWnd(txtKDockSoundFile.Text);
         }
 
-        private string SlectSoundFileNameWnd(string strCurrentFileName)
+        private string SelectSoundFileNameWnd(string strCurrentFileName)
         {
             OpenFileDialog ofdSelectSoundFile = new OpenFileDialog();
 

@@ -82,7 +82,7 @@ namespace KanColleSupportTool.Tests
         {
             DateTime time = new DateTime(2026, 1, 2, 3, 4, 5);
             KDockHistoryManager.SaveKDockHistory(folder, new List<KDockHistory> { new KDockHistory { BuildDateTime = time, Name = "千歳", DevelopmentMaterial = 20 } });
-            CreateSlotItemHistoryManager.SaveCreateSLotItemHistory(folder, new List<CreateSlotItemHistory> { new CreateSlotItemHistory { Name = "失敗", Bauxite = 10 } });
+            CreateSlotItemHistoryManager.SaveCreateSlotItemHistory(folder, new List<CreateSlotItemHistory> { new CreateSlotItemHistory { Name = "失敗", Bauxite = 10 } });
             DropHistoryManager.SaveDropHistory(folder, new List<DropHistory> { new DropHistory { DropDateTime = time, Name = "如月", Rank = "S" } });
 
             KDockHistory kdock = Assert.Single(KDockHistoryManager.LoadKDockHistory(folder));
