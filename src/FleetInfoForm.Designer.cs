@@ -64,7 +64,7 @@ namespace KanColleSupportTool
       this.lblShip1EquipNum2 = new System.Windows.Forms.Label();
       this.lblShip1EquipNum1 = new System.Windows.Forms.Label();
       this.lblShip1Name = new System.Windows.Forms.Label();
-      this.panel1 = new System.Windows.Forms.Panel();
+      this.panelShipEquip2 = new System.Windows.Forms.Panel();
       this.lblShip2EquipLevel5 = new System.Windows.Forms.Label();
       this.lblShip2EquipName5 = new System.Windows.Forms.Label();
       this.lblShip2EquipLevel4 = new System.Windows.Forms.Label();
@@ -81,7 +81,7 @@ namespace KanColleSupportTool
       this.lblShip2EquipNum2 = new System.Windows.Forms.Label();
       this.lblShip2EquipNum1 = new System.Windows.Forms.Label();
       this.lblShip2Name = new System.Windows.Forms.Label();
-      this.panel2 = new System.Windows.Forms.Panel();
+      this.panelShipEquip3 = new System.Windows.Forms.Panel();
       this.lblShip3EquipLevel5 = new System.Windows.Forms.Label();
       this.lblShip3EquipName5 = new System.Windows.Forms.Label();
       this.lblShip3EquipLevel4 = new System.Windows.Forms.Label();
@@ -98,7 +98,7 @@ namespace KanColleSupportTool
       this.lblShip3EquipNum2 = new System.Windows.Forms.Label();
       this.lblShip3EquipNum1 = new System.Windows.Forms.Label();
       this.lblShip3Name = new System.Windows.Forms.Label();
-      this.panel3 = new System.Windows.Forms.Panel();
+      this.panelShipEquip4 = new System.Windows.Forms.Panel();
       this.lblShip4EquipLevel5 = new System.Windows.Forms.Label();
       this.lblShip4EquipName5 = new System.Windows.Forms.Label();
       this.lblShip4EquipLevel4 = new System.Windows.Forms.Label();
@@ -115,7 +115,7 @@ namespace KanColleSupportTool
       this.lblShip4EquipNum2 = new System.Windows.Forms.Label();
       this.lblShip4EquipNum1 = new System.Windows.Forms.Label();
       this.lblShip4Name = new System.Windows.Forms.Label();
-      this.panel4 = new System.Windows.Forms.Panel();
+      this.panelShipEquip5 = new System.Windows.Forms.Panel();
       this.lblShip5EquipLevel5 = new System.Windows.Forms.Label();
       this.lblShip5EquipName5 = new System.Windows.Forms.Label();
       this.lblShip5EquipLevel4 = new System.Windows.Forms.Label();
@@ -132,7 +132,7 @@ namespace KanColleSupportTool
       this.lblShip5EquipNum2 = new System.Windows.Forms.Label();
       this.lblShip5EquipNum1 = new System.Windows.Forms.Label();
       this.lblShip5Name = new System.Windows.Forms.Label();
-      this.panel5 = new System.Windows.Forms.Panel();
+      this.panelShipEquip6 = new System.Windows.Forms.Panel();
       this.lblShip6EquipLevel5 = new System.Windows.Forms.Label();
       this.lblShip6EquipName5 = new System.Windows.Forms.Label();
       this.lblShip6EquipLevel4 = new System.Windows.Forms.Label();
@@ -150,7 +150,7 @@ namespace KanColleSupportTool
       this.lblShip6EquipNum1 = new System.Windows.Forms.Label();
       this.lblShip6Name = new System.Windows.Forms.Label();
       this.timerListUpdate = new System.Windows.Forms.Timer(this.components);
-      this.panel6 = new System.Windows.Forms.Panel();
+      this.panelFleetBaseInfo = new System.Windows.Forms.Panel();
       this.btnCapture = new System.Windows.Forms.Button();
       this.lblAirSuperiority = new System.Windows.Forms.Label();
       this.lblAirSuperiorityTitle = new System.Windows.Forms.Label();
@@ -160,12 +160,12 @@ namespace KanColleSupportTool
       this.lblGuardianOfficeLevelTitle = new System.Windows.Forms.Label();
       this.lblFleetBaseInfo = new System.Windows.Forms.Label();
       this.panelShipEquip1.SuspendLayout();
-      this.panel1.SuspendLayout();
-      this.panel2.SuspendLayout();
-      this.panel3.SuspendLayout();
-      this.panel4.SuspendLayout();
-      this.panel5.SuspendLayout();
-      this.panel6.SuspendLayout();
+      this.panelShipEquip2.SuspendLayout();
+      this.panelShipEquip3.SuspendLayout();
+      this.panelShipEquip4.SuspendLayout();
+      this.panelShipEquip5.SuspendLayout();
+      this.panelShipEquip6.SuspendLayout();
+      this.panelFleetBaseInfo.SuspendLayout();
       this.SuspendLayout();
       // 
       // cmbFleetNo
@@ -604,30 +604,30 @@ namespace KanColleSupportTool
       this.lblShip1Name.Text = "艦娘1";
       this.lblShip1Name.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       // 
-      // panel1
+      // panelShipEquip2
       // 
-      this.panel1.BackColor = System.Drawing.Color.White;
-      this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-      this.panel1.Controls.Add(this.lblShip2EquipLevel5);
-      this.panel1.Controls.Add(this.lblShip2EquipName5);
-      this.panel1.Controls.Add(this.lblShip2EquipLevel4);
-      this.panel1.Controls.Add(this.lblShip2EquipName4);
-      this.panel1.Controls.Add(this.lblShip2EquipLevel3);
-      this.panel1.Controls.Add(this.lblShip2EquipName3);
-      this.panel1.Controls.Add(this.lblShip2EquipLevel2);
-      this.panel1.Controls.Add(this.lblShip2EquipName2);
-      this.panel1.Controls.Add(this.lblShip2EquipLevel1);
-      this.panel1.Controls.Add(this.lblShip2EquipName1);
-      this.panel1.Controls.Add(this.lblShip2EquipNum5);
-      this.panel1.Controls.Add(this.lblShip2EquipNum4);
-      this.panel1.Controls.Add(this.lblShip2EquipNum3);
-      this.panel1.Controls.Add(this.lblShip2EquipNum2);
-      this.panel1.Controls.Add(this.lblShip2EquipNum1);
-      this.panel1.Controls.Add(this.lblShip2Name);
-      this.panel1.Location = new System.Drawing.Point(254, 108);
-      this.panel1.Name = "panel1";
-      this.panel1.Size = new System.Drawing.Size(237, 90);
-      this.panel1.TabIndex = 28;
+      this.panelShipEquip2.BackColor = System.Drawing.Color.White;
+      this.panelShipEquip2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+      this.panelShipEquip2.Controls.Add(this.lblShip2EquipLevel5);
+      this.panelShipEquip2.Controls.Add(this.lblShip2EquipName5);
+      this.panelShipEquip2.Controls.Add(this.lblShip2EquipLevel4);
+      this.panelShipEquip2.Controls.Add(this.lblShip2EquipName4);
+      this.panelShipEquip2.Controls.Add(this.lblShip2EquipLevel3);
+      this.panelShipEquip2.Controls.Add(this.lblShip2EquipName3);
+      this.panelShipEquip2.Controls.Add(this.lblShip2EquipLevel2);
+      this.panelShipEquip2.Controls.Add(this.lblShip2EquipName2);
+      this.panelShipEquip2.Controls.Add(this.lblShip2EquipLevel1);
+      this.panelShipEquip2.Controls.Add(this.lblShip2EquipName1);
+      this.panelShipEquip2.Controls.Add(this.lblShip2EquipNum5);
+      this.panelShipEquip2.Controls.Add(this.lblShip2EquipNum4);
+      this.panelShipEquip2.Controls.Add(this.lblShip2EquipNum3);
+      this.panelShipEquip2.Controls.Add(this.lblShip2EquipNum2);
+      this.panelShipEquip2.Controls.Add(this.lblShip2EquipNum1);
+      this.panelShipEquip2.Controls.Add(this.lblShip2Name);
+      this.panelShipEquip2.Location = new System.Drawing.Point(254, 108);
+      this.panelShipEquip2.Name = "panelShipEquip2";
+      this.panelShipEquip2.Size = new System.Drawing.Size(237, 90);
+      this.panelShipEquip2.TabIndex = 28;
       // 
       // lblShip2EquipLevel5
       // 
@@ -804,30 +804,30 @@ namespace KanColleSupportTool
       this.lblShip2Name.Text = "艦娘2";
       this.lblShip2Name.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       // 
-      // panel2
+      // panelShipEquip3
       // 
-      this.panel2.BackColor = System.Drawing.Color.White;
-      this.panel2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-      this.panel2.Controls.Add(this.lblShip3EquipLevel5);
-      this.panel2.Controls.Add(this.lblShip3EquipName5);
-      this.panel2.Controls.Add(this.lblShip3EquipLevel4);
-      this.panel2.Controls.Add(this.lblShip3EquipName4);
-      this.panel2.Controls.Add(this.lblShip3EquipLevel3);
-      this.panel2.Controls.Add(this.lblShip3EquipName3);
-      this.panel2.Controls.Add(this.lblShip3EquipLevel2);
-      this.panel2.Controls.Add(this.lblShip3EquipName2);
-      this.panel2.Controls.Add(this.lblShip3EquipLevel1);
-      this.panel2.Controls.Add(this.lblShip3EquipName1);
-      this.panel2.Controls.Add(this.lblShip3EquipNum5);
-      this.panel2.Controls.Add(this.lblShip3EquipNum4);
-      this.panel2.Controls.Add(this.lblShip3EquipNum3);
-      this.panel2.Controls.Add(this.lblShip3EquipNum2);
-      this.panel2.Controls.Add(this.lblShip3EquipNum1);
-      this.panel2.Controls.Add(this.lblShip3Name);
-      this.panel2.Location = new System.Drawing.Point(17, 198);
-      this.panel2.Name = "panel2";
-      this.panel2.Size = new System.Drawing.Size(237, 90);
-      this.panel2.TabIndex = 29;
+      this.panelShipEquip3.BackColor = System.Drawing.Color.White;
+      this.panelShipEquip3.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+      this.panelShipEquip3.Controls.Add(this.lblShip3EquipLevel5);
+      this.panelShipEquip3.Controls.Add(this.lblShip3EquipName5);
+      this.panelShipEquip3.Controls.Add(this.lblShip3EquipLevel4);
+      this.panelShipEquip3.Controls.Add(this.lblShip3EquipName4);
+      this.panelShipEquip3.Controls.Add(this.lblShip3EquipLevel3);
+      this.panelShipEquip3.Controls.Add(this.lblShip3EquipName3);
+      this.panelShipEquip3.Controls.Add(this.lblShip3EquipLevel2);
+      this.panelShipEquip3.Controls.Add(this.lblShip3EquipName2);
+      this.panelShipEquip3.Controls.Add(this.lblShip3EquipLevel1);
+      this.panelShipEquip3.Controls.Add(this.lblShip3EquipName1);
+      this.panelShipEquip3.Controls.Add(this.lblShip3EquipNum5);
+      this.panelShipEquip3.Controls.Add(this.lblShip3EquipNum4);
+      this.panelShipEquip3.Controls.Add(this.lblShip3EquipNum3);
+      this.panelShipEquip3.Controls.Add(this.lblShip3EquipNum2);
+      this.panelShipEquip3.Controls.Add(this.lblShip3EquipNum1);
+      this.panelShipEquip3.Controls.Add(this.lblShip3Name);
+      this.panelShipEquip3.Location = new System.Drawing.Point(17, 198);
+      this.panelShipEquip3.Name = "panelShipEquip3";
+      this.panelShipEquip3.Size = new System.Drawing.Size(237, 90);
+      this.panelShipEquip3.TabIndex = 29;
       // 
       // lblShip3EquipLevel5
       // 
@@ -1004,30 +1004,30 @@ namespace KanColleSupportTool
       this.lblShip3Name.Text = "艦娘3";
       this.lblShip3Name.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       // 
-      // panel3
+      // panelShipEquip4
       // 
-      this.panel3.BackColor = System.Drawing.Color.White;
-      this.panel3.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-      this.panel3.Controls.Add(this.lblShip4EquipLevel5);
-      this.panel3.Controls.Add(this.lblShip4EquipName5);
-      this.panel3.Controls.Add(this.lblShip4EquipLevel4);
-      this.panel3.Controls.Add(this.lblShip4EquipName4);
-      this.panel3.Controls.Add(this.lblShip4EquipLevel3);
-      this.panel3.Controls.Add(this.lblShip4EquipName3);
-      this.panel3.Controls.Add(this.lblShip4EquipLevel2);
-      this.panel3.Controls.Add(this.lblShip4EquipName2);
-      this.panel3.Controls.Add(this.lblShip4EquipLevel1);
-      this.panel3.Controls.Add(this.lblShip4EquipName1);
-      this.panel3.Controls.Add(this.lblShip4EquipNum5);
-      this.panel3.Controls.Add(this.lblShip4EquipNum4);
-      this.panel3.Controls.Add(this.lblShip4EquipNum3);
-      this.panel3.Controls.Add(this.lblShip4EquipNum2);
-      this.panel3.Controls.Add(this.lblShip4EquipNum1);
-      this.panel3.Controls.Add(this.lblShip4Name);
-      this.panel3.Location = new System.Drawing.Point(254, 198);
-      this.panel3.Name = "panel3";
-      this.panel3.Size = new System.Drawing.Size(237, 90);
-      this.panel3.TabIndex = 30;
+      this.panelShipEquip4.BackColor = System.Drawing.Color.White;
+      this.panelShipEquip4.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+      this.panelShipEquip4.Controls.Add(this.lblShip4EquipLevel5);
+      this.panelShipEquip4.Controls.Add(this.lblShip4EquipName5);
+      this.panelShipEquip4.Controls.Add(this.lblShip4EquipLevel4);
+      this.panelShipEquip4.Controls.Add(this.lblShip4EquipName4);
+      this.panelShipEquip4.Controls.Add(this.lblShip4EquipLevel3);
+      this.panelShipEquip4.Controls.Add(this.lblShip4EquipName3);
+      this.panelShipEquip4.Controls.Add(this.lblShip4EquipLevel2);
+      this.panelShipEquip4.Controls.Add(this.lblShip4EquipName2);
+      this.panelShipEquip4.Controls.Add(this.lblShip4EquipLevel1);
+      this.panelShipEquip4.Controls.Add(this.lblShip4EquipName1);
+      this.panelShipEquip4.Controls.Add(this.lblShip4EquipNum5);
+      this.panelShipEquip4.Controls.Add(this.lblShip4EquipNum4);
+      this.panelShipEquip4.Controls.Add(this.lblShip4EquipNum3);
+      this.panelShipEquip4.Controls.Add(this.lblShip4EquipNum2);
+      this.panelShipEquip4.Controls.Add(this.lblShip4EquipNum1);
+      this.panelShipEquip4.Controls.Add(this.lblShip4Name);
+      this.panelShipEquip4.Location = new System.Drawing.Point(254, 198);
+      this.panelShipEquip4.Name = "panelShipEquip4";
+      this.panelShipEquip4.Size = new System.Drawing.Size(237, 90);
+      this.panelShipEquip4.TabIndex = 30;
       // 
       // lblShip4EquipLevel5
       // 
@@ -1204,30 +1204,30 @@ namespace KanColleSupportTool
       this.lblShip4Name.Text = "艦娘4";
       this.lblShip4Name.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       // 
-      // panel4
+      // panelShipEquip5
       // 
-      this.panel4.BackColor = System.Drawing.Color.White;
-      this.panel4.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-      this.panel4.Controls.Add(this.lblShip5EquipLevel5);
-      this.panel4.Controls.Add(this.lblShip5EquipName5);
-      this.panel4.Controls.Add(this.lblShip5EquipLevel4);
-      this.panel4.Controls.Add(this.lblShip5EquipName4);
-      this.panel4.Controls.Add(this.lblShip5EquipLevel3);
-      this.panel4.Controls.Add(this.lblShip5EquipName3);
-      this.panel4.Controls.Add(this.lblShip5EquipLevel2);
-      this.panel4.Controls.Add(this.lblShip5EquipName2);
-      this.panel4.Controls.Add(this.lblShip5EquipLevel1);
-      this.panel4.Controls.Add(this.lblShip5EquipName1);
-      this.panel4.Controls.Add(this.lblShip5EquipNum5);
-      this.panel4.Controls.Add(this.lblShip5EquipNum4);
-      this.panel4.Controls.Add(this.lblShip5EquipNum3);
-      this.panel4.Controls.Add(this.lblShip5EquipNum2);
-      this.panel4.Controls.Add(this.lblShip5EquipNum1);
-      this.panel4.Controls.Add(this.lblShip5Name);
-      this.panel4.Location = new System.Drawing.Point(17, 287);
-      this.panel4.Name = "panel4";
-      this.panel4.Size = new System.Drawing.Size(237, 90);
-      this.panel4.TabIndex = 31;
+      this.panelShipEquip5.BackColor = System.Drawing.Color.White;
+      this.panelShipEquip5.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+      this.panelShipEquip5.Controls.Add(this.lblShip5EquipLevel5);
+      this.panelShipEquip5.Controls.Add(this.lblShip5EquipName5);
+      this.panelShipEquip5.Controls.Add(this.lblShip5EquipLevel4);
+      this.panelShipEquip5.Controls.Add(this.lblShip5EquipName4);
+      this.panelShipEquip5.Controls.Add(this.lblShip5EquipLevel3);
+      this.panelShipEquip5.Controls.Add(this.lblShip5EquipName3);
+      this.panelShipEquip5.Controls.Add(this.lblShip5EquipLevel2);
+      this.panelShipEquip5.Controls.Add(this.lblShip5EquipName2);
+      this.panelShipEquip5.Controls.Add(this.lblShip5EquipLevel1);
+      this.panelShipEquip5.Controls.Add(this.lblShip5EquipName1);
+      this.panelShipEquip5.Controls.Add(this.lblShip5EquipNum5);
+      this.panelShipEquip5.Controls.Add(this.lblShip5EquipNum4);
+      this.panelShipEquip5.Controls.Add(this.lblShip5EquipNum3);
+      this.panelShipEquip5.Controls.Add(this.lblShip5EquipNum2);
+      this.panelShipEquip5.Controls.Add(this.lblShip5EquipNum1);
+      this.panelShipEquip5.Controls.Add(this.lblShip5Name);
+      this.panelShipEquip5.Location = new System.Drawing.Point(17, 287);
+      this.panelShipEquip5.Name = "panelShipEquip5";
+      this.panelShipEquip5.Size = new System.Drawing.Size(237, 90);
+      this.panelShipEquip5.TabIndex = 31;
       // 
       // lblShip5EquipLevel5
       // 
@@ -1404,30 +1404,30 @@ namespace KanColleSupportTool
       this.lblShip5Name.Text = "艦娘5";
       this.lblShip5Name.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       // 
-      // panel5
+      // panelShipEquip6
       // 
-      this.panel5.BackColor = System.Drawing.Color.White;
-      this.panel5.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-      this.panel5.Controls.Add(this.lblShip6EquipLevel5);
-      this.panel5.Controls.Add(this.lblShip6EquipName5);
-      this.panel5.Controls.Add(this.lblShip6EquipLevel4);
-      this.panel5.Controls.Add(this.lblShip6EquipName4);
-      this.panel5.Controls.Add(this.lblShip6EquipLevel3);
-      this.panel5.Controls.Add(this.lblShip6EquipName3);
-      this.panel5.Controls.Add(this.lblShip6EquipLevel2);
-      this.panel5.Controls.Add(this.lblShip6EquipName2);
-      this.panel5.Controls.Add(this.lblShip6EquipLevel1);
-      this.panel5.Controls.Add(this.lblShip6EquipName1);
-      this.panel5.Controls.Add(this.lblShip6EquipNum5);
-      this.panel5.Controls.Add(this.lblShip6EquipNum4);
-      this.panel5.Controls.Add(this.lblShip6EquipNum3);
-      this.panel5.Controls.Add(this.lblShip6EquipNum2);
-      this.panel5.Controls.Add(this.lblShip6EquipNum1);
-      this.panel5.Controls.Add(this.lblShip6Name);
-      this.panel5.Location = new System.Drawing.Point(254, 287);
-      this.panel5.Name = "panel5";
-      this.panel5.Size = new System.Drawing.Size(237, 90);
-      this.panel5.TabIndex = 32;
+      this.panelShipEquip6.BackColor = System.Drawing.Color.White;
+      this.panelShipEquip6.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+      this.panelShipEquip6.Controls.Add(this.lblShip6EquipLevel5);
+      this.panelShipEquip6.Controls.Add(this.lblShip6EquipName5);
+      this.panelShipEquip6.Controls.Add(this.lblShip6EquipLevel4);
+      this.panelShipEquip6.Controls.Add(this.lblShip6EquipName4);
+      this.panelShipEquip6.Controls.Add(this.lblShip6EquipLevel3);
+      this.panelShipEquip6.Controls.Add(this.lblShip6EquipName3);
+      this.panelShipEquip6.Controls.Add(this.lblShip6EquipLevel2);
+      this.panelShipEquip6.Controls.Add(this.lblShip6EquipName2);
+      this.panelShipEquip6.Controls.Add(this.lblShip6EquipLevel1);
+      this.panelShipEquip6.Controls.Add(this.lblShip6EquipName1);
+      this.panelShipEquip6.Controls.Add(this.lblShip6EquipNum5);
+      this.panelShipEquip6.Controls.Add(this.lblShip6EquipNum4);
+      this.panelShipEquip6.Controls.Add(this.lblShip6EquipNum3);
+      this.panelShipEquip6.Controls.Add(this.lblShip6EquipNum2);
+      this.panelShipEquip6.Controls.Add(this.lblShip6EquipNum1);
+      this.panelShipEquip6.Controls.Add(this.lblShip6Name);
+      this.panelShipEquip6.Location = new System.Drawing.Point(254, 287);
+      this.panelShipEquip6.Name = "panelShipEquip6";
+      this.panelShipEquip6.Size = new System.Drawing.Size(237, 90);
+      this.panelShipEquip6.TabIndex = 32;
       // 
       // lblShip6EquipLevel5
       // 
@@ -1609,22 +1609,22 @@ namespace KanColleSupportTool
       this.timerListUpdate.Enabled = true;
       this.timerListUpdate.Tick += new System.EventHandler(this.timerListUpdate_Tick);
       // 
-      // panel6
+      // panelFleetBaseInfo
       // 
-      this.panel6.BackColor = System.Drawing.Color.White;
-      this.panel6.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-      this.panel6.Controls.Add(this.btnCapture);
-      this.panel6.Controls.Add(this.lblAirSuperiority);
-      this.panel6.Controls.Add(this.lblAirSuperiorityTitle);
-      this.panel6.Controls.Add(this.lblSearchOpe);
-      this.panel6.Controls.Add(this.lblSearchOpeTitle);
-      this.panel6.Controls.Add(this.lblGuardianOfficeLevel);
-      this.panel6.Controls.Add(this.lblGuardianOfficeLevelTitle);
-      this.panel6.Controls.Add(this.lblFleetBaseInfo);
-      this.panel6.Location = new System.Drawing.Point(238, 23);
-      this.panel6.Name = "panel6";
-      this.panel6.Size = new System.Drawing.Size(253, 84);
-      this.panel6.TabIndex = 33;
+      this.panelFleetBaseInfo.BackColor = System.Drawing.Color.White;
+      this.panelFleetBaseInfo.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+      this.panelFleetBaseInfo.Controls.Add(this.btnCapture);
+      this.panelFleetBaseInfo.Controls.Add(this.lblAirSuperiority);
+      this.panelFleetBaseInfo.Controls.Add(this.lblAirSuperiorityTitle);
+      this.panelFleetBaseInfo.Controls.Add(this.lblSearchOpe);
+      this.panelFleetBaseInfo.Controls.Add(this.lblSearchOpeTitle);
+      this.panelFleetBaseInfo.Controls.Add(this.lblGuardianOfficeLevel);
+      this.panelFleetBaseInfo.Controls.Add(this.lblGuardianOfficeLevelTitle);
+      this.panelFleetBaseInfo.Controls.Add(this.lblFleetBaseInfo);
+      this.panelFleetBaseInfo.Location = new System.Drawing.Point(238, 23);
+      this.panelFleetBaseInfo.Name = "panelFleetBaseInfo";
+      this.panelFleetBaseInfo.Size = new System.Drawing.Size(253, 84);
+      this.panelFleetBaseInfo.TabIndex = 33;
       // 
       // btnCapture
       // 
@@ -1715,12 +1715,12 @@ namespace KanColleSupportTool
       this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
       this.ClientSize = new System.Drawing.Size(492, 377);
-      this.Controls.Add(this.panel6);
-      this.Controls.Add(this.panel5);
-      this.Controls.Add(this.panel4);
-      this.Controls.Add(this.panel3);
-      this.Controls.Add(this.panel2);
-      this.Controls.Add(this.panel1);
+      this.Controls.Add(this.panelFleetBaseInfo);
+      this.Controls.Add(this.panelShipEquip6);
+      this.Controls.Add(this.panelShipEquip5);
+      this.Controls.Add(this.panelShipEquip4);
+      this.Controls.Add(this.panelShipEquip3);
+      this.Controls.Add(this.panelShipEquip2);
       this.Controls.Add(this.panelShipEquip1);
       this.Controls.Add(this.lblEquipTitle);
       this.Controls.Add(this.lblShipType6);
@@ -1752,13 +1752,13 @@ namespace KanColleSupportTool
       this.Load += new System.EventHandler(this.FleetInfoForm_Load);
       this.ResizeEnd += new System.EventHandler(this.FleetInfoForm_ResizeEnd);
       this.panelShipEquip1.ResumeLayout(false);
-      this.panel1.ResumeLayout(false);
-      this.panel2.ResumeLayout(false);
-      this.panel3.ResumeLayout(false);
-      this.panel4.ResumeLayout(false);
-      this.panel5.ResumeLayout(false);
-      this.panel6.ResumeLayout(false);
-      this.panel6.PerformLayout();
+      this.panelShipEquip2.ResumeLayout(false);
+      this.panelShipEquip3.ResumeLayout(false);
+      this.panelShipEquip4.ResumeLayout(false);
+      this.panelShipEquip5.ResumeLayout(false);
+      this.panelShipEquip6.ResumeLayout(false);
+      this.panelFleetBaseInfo.ResumeLayout(false);
+      this.panelFleetBaseInfo.PerformLayout();
       this.ResumeLayout(false);
 
     }
@@ -1803,7 +1803,7 @@ namespace KanColleSupportTool
     private System.Windows.Forms.Label lblShip1EquipNum2;
     private System.Windows.Forms.Label lblShip1EquipNum1;
     private System.Windows.Forms.Label lblShip1Name;
-    private System.Windows.Forms.Panel panel1;
+    private System.Windows.Forms.Panel panelShipEquip2;
     private System.Windows.Forms.Label lblShip2EquipLevel5;
     private System.Windows.Forms.Label lblShip2EquipName5;
     private System.Windows.Forms.Label lblShip2EquipLevel4;
@@ -1820,7 +1820,7 @@ namespace KanColleSupportTool
     private System.Windows.Forms.Label lblShip2EquipNum2;
     private System.Windows.Forms.Label lblShip2EquipNum1;
     private System.Windows.Forms.Label lblShip2Name;
-    private System.Windows.Forms.Panel panel2;
+    private System.Windows.Forms.Panel panelShipEquip3;
     private System.Windows.Forms.Label lblShip3EquipLevel5;
     private System.Windows.Forms.Label lblShip3EquipName5;
     private System.Windows.Forms.Label lblShip3EquipLevel4;
@@ -1837,7 +1837,7 @@ namespace KanColleSupportTool
     private System.Windows.Forms.Label lblShip3EquipNum2;
     private System.Windows.Forms.Label lblShip3EquipNum1;
     private System.Windows.Forms.Label lblShip3Name;
-    private System.Windows.Forms.Panel panel3;
+    private System.Windows.Forms.Panel panelShipEquip4;
     private System.Windows.Forms.Label lblShip4EquipLevel5;
     private System.Windows.Forms.Label lblShip4EquipName5;
     private System.Windows.Forms.Label lblShip4EquipLevel4;
@@ -1854,7 +1854,7 @@ namespace KanColleSupportTool
     private System.Windows.Forms.Label lblShip4EquipNum2;
     private System.Windows.Forms.Label lblShip4EquipNum1;
     private System.Windows.Forms.Label lblShip4Name;
-    private System.Windows.Forms.Panel panel4;
+    private System.Windows.Forms.Panel panelShipEquip5;
     private System.Windows.Forms.Label lblShip5EquipLevel5;
     private System.Windows.Forms.Label lblShip5EquipName5;
     private System.Windows.Forms.Label lblShip5EquipLevel4;
@@ -1871,7 +1871,7 @@ namespace KanColleSupportTool
     private System.Windows.Forms.Label lblShip5EquipNum2;
     private System.Windows.Forms.Label lblShip5EquipNum1;
     private System.Windows.Forms.Label lblShip5Name;
-    private System.Windows.Forms.Panel panel5;
+    private System.Windows.Forms.Panel panelShipEquip6;
     private System.Windows.Forms.Label lblShip6EquipLevel5;
     private System.Windows.Forms.Label lblShip6EquipName5;
     private System.Windows.Forms.Label lblShip6EquipLevel4;
@@ -1889,7 +1889,7 @@ namespace KanColleSupportTool
     private System.Windows.Forms.Label lblShip6EquipNum1;
     private System.Windows.Forms.Label lblShip6Name;
     private System.Windows.Forms.Timer timerListUpdate;
-    private System.Windows.Forms.Panel panel6;
+    private System.Windows.Forms.Panel panelFleetBaseInfo;
     private System.Windows.Forms.Label lblGuardianOfficeLevel;
     private System.Windows.Forms.Label lblGuardianOfficeLevelTitle;
     private System.Windows.Forms.Label lblFleetBaseInfo;

@@ -85,14 +85,14 @@ namespace KanColleSupportTool
             this.lblDeckVolume = new System.Windows.Forms.Label();
             this.grpCondSound = new System.Windows.Forms.GroupBox();
             this.lblCondVolume = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lblNDockSoundTitle = new System.Windows.Forms.Label();
             this.tabCapture = new System.Windows.Forms.TabPage();
             this.grpFleetInfo = new System.Windows.Forms.GroupBox();
             this.cmbFleetInfoCaptureFileType = new System.Windows.Forms.ComboBox();
             this.lblFleetInfoCaptureType = new System.Windows.Forms.Label();
             this.btnFleetInfoCaptureFolderSelect = new System.Windows.Forms.Button();
             this.txtFleetInfoCaptureFolder = new System.Windows.Forms.TextBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblFleetInfoCaptureFolder = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.trackBarKDockVolume)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.trackBarNDockVolume)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.trackBarDeckVolume)).BeginInit();
@@ -705,7 +705,7 @@ namespace KanColleSupportTool
             this.tabSoundFile.Controls.Add(this.grpNDockSound);
             this.tabSoundFile.Controls.Add(this.grpDeckSound);
             this.tabSoundFile.Controls.Add(this.grpCondSound);
-            this.tabSoundFile.Controls.Add(this.label2);
+            this.tabSoundFile.Controls.Add(this.lblNDockSoundTitle);
             this.tabSoundFile.Location = new System.Drawing.Point(4, 22);
             this.tabSoundFile.Name = "tabSoundFile";
             this.tabSoundFile.Padding = new System.Windows.Forms.Padding(3);
@@ -805,14 +805,14 @@ namespace KanColleSupportTool
             this.lblCondVolume.TabIndex = 20;
             this.lblCondVolume.Text = "ボリューム";
             // 
-            // label2
+            // lblNDockSoundTitle
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(83, 328);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(65, 12);
-            this.label2.TabIndex = 24;
-            this.label2.Text = "入渠完了時";
+            this.lblNDockSoundTitle.AutoSize = true;
+            this.lblNDockSoundTitle.Location = new System.Drawing.Point(83, 328);
+            this.lblNDockSoundTitle.Name = "lblNDockSoundTitle";
+            this.lblNDockSoundTitle.Size = new System.Drawing.Size(65, 12);
+            this.lblNDockSoundTitle.TabIndex = 24;
+            this.lblNDockSoundTitle.Text = "入渠完了時";
             // 
             // tabCapture
             // 
@@ -831,7 +831,7 @@ namespace KanColleSupportTool
             this.grpFleetInfo.Controls.Add(this.lblFleetInfoCaptureType);
             this.grpFleetInfo.Controls.Add(this.btnFleetInfoCaptureFolderSelect);
             this.grpFleetInfo.Controls.Add(this.txtFleetInfoCaptureFolder);
-            this.grpFleetInfo.Controls.Add(this.label1);
+            this.grpFleetInfo.Controls.Add(this.lblFleetInfoCaptureFolder);
             this.grpFleetInfo.Location = new System.Drawing.Point(6, 6);
             this.grpFleetInfo.Name = "grpFleetInfo";
             this.grpFleetInfo.Size = new System.Drawing.Size(303, 84);
@@ -884,14 +884,14 @@ namespace KanColleSupportTool
             this.txtFleetInfoCaptureFolder.TabIndex = 202;
             this.toolTipSettingForm.SetToolTip(this.txtFleetInfoCaptureFolder, "艦隊情報で画面キャプチャを実施した際に画像を保存するフォルダです。");
             // 
-            // label1
+            // lblFleetInfoCaptureFolder
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(6, 17);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(64, 12);
-            this.label1.TabIndex = 201;
-            this.label1.Text = "保存フォルダ";
+            this.lblFleetInfoCaptureFolder.AutoSize = true;
+            this.lblFleetInfoCaptureFolder.Location = new System.Drawing.Point(6, 17);
+            this.lblFleetInfoCaptureFolder.Name = "lblFleetInfoCaptureFolder";
+            this.lblFleetInfoCaptureFolder.Size = new System.Drawing.Size(64, 12);
+            this.lblFleetInfoCaptureFolder.TabIndex = 201;
+            this.lblFleetInfoCaptureFolder.Text = "保存フォルダ";
             // 
             // SettingForm
             // 
@@ -983,7 +983,7 @@ namespace KanColleSupportTool
         private TextBox txtCondSoundFile;
         private TrackBar trackBarCondVolume;
         private Button btnCondSoundSelect;
-        private Label label2;
+        private Label lblNDockSoundTitle;
         private GroupBox grpCondReferenceValue;
         private NumericUpDown numReferenceValue;
         private CheckBox chkCondCount;
@@ -1016,7 +1016,7 @@ namespace KanColleSupportTool
         private Label lblFleetInfoCaptureType;
         private Button btnFleetInfoCaptureFolderSelect;
         private TextBox txtFleetInfoCaptureFolder;
-        private Label label1;
+        private Label lblFleetInfoCaptureFolder;
 
         #endregion
         // -------------------------------------------------

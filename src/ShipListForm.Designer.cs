@@ -169,7 +169,7 @@ namespace KanColleSupportTool
             this.clmKaihiDD = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmTaisenDD = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmSokuryokuDD = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn119 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clmSakutekiDD = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmShateiDD = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmLuckDD = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmEquip1DD = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -1728,7 +1728,7 @@ namespace KanColleSupportTool
             this.clmKaihiDD,
             this.clmTaisenDD,
             this.clmSokuryokuDD,
-            this.dataGridViewTextBoxColumn119,
+            this.clmSakutekiDD,
             this.clmShateiDD,
             this.clmLuckDD,
             this.clmEquip1DD,
@@ -1900,15 +1900,15 @@ namespace KanColleSupportTool
             this.clmSokuryokuDD.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.clmSokuryokuDD.Width = 35;
             // 
-            // dataGridViewTextBoxColumn119
+            // clmSakutekiDD
             // 
-            this.dataGridViewTextBoxColumn119.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
-            this.dataGridViewTextBoxColumn119.DataPropertyName = "Sakuteki";
-            this.dataGridViewTextBoxColumn119.HeaderText = "索敵";
-            this.dataGridViewTextBoxColumn119.Name = "dataGridViewTextBoxColumn119";
-            this.dataGridViewTextBoxColumn119.ReadOnly = true;
-            this.dataGridViewTextBoxColumn119.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn119.Width = 35;
+            this.clmSakutekiDD.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.clmSakutekiDD.DataPropertyName = "Sakuteki";
+            this.clmSakutekiDD.HeaderText = "索敵";
+            this.clmSakutekiDD.Name = "clmSakutekiDD";
+            this.clmSakutekiDD.ReadOnly = true;
+            this.clmSakutekiDD.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.clmSakutekiDD.Width = 35;
             // 
             // clmShateiDD
             // 
@@ -2779,7 +2779,7 @@ namespace KanColleSupportTool
         private System.Windows.Forms.DataGridViewTextBoxColumn clmKaihiDD;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmTaisenDD;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmSokuryokuDD;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn119;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clmSakutekiDD;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmShateiDD;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmLuckDD;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmEquip1DD;
