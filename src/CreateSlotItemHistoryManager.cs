@@ -17,10 +17,10 @@ namespace KanColleSupportTool
 
             List<CreateSlotItemHistory> Data;
             if (File.Exists(TargetFileName)) {
-                FileStream fs = new FileStream(TargetFileName, FileMode.Open);
-                XmlSerializer Serializer = new XmlSerializer(typeof(List<CreateSlotItemHistory>));
-                Data = (List<CreateSlotItemHistory>)Serializer.Deserialize(fs);
-                fs.Close();
+                using (FileStream fs = new FileStream(TargetFileName, FileMode.Open)) {
+                    XmlSerializer Serializer = new XmlSerializer(typeof(List<CreateSlotItemHistory>));
+                    Data = (List<CreateSlotItemHistory>)Serializer.Deserialize(fs);
+                }
             } else {
                 Data = new List<CreateSlotItemHistory>();
             }
@@ -37,10 +37,9 @@ namespace KanColleSupportTool
 
             XmlSerializer Serializer = new XmlSerializer(typeof(List<CreateSlotItemHistory>));
 
-            FileStream fs = new FileStream(TargetFileName, FileMode.Create);
-
-            Serializer.Serialize(fs, SaveList);
-            fs.Close();
+            using (FileStream fs = new FileStream(TargetFileName, FileMode.Create)) {
+                Serializer.Serialize(fs, SaveList);
+            }
         }
 
         private static string CreateFullPathFileName(string FilePath)

@@ -17,10 +17,10 @@ namespace KanColleSupportTool
 
             List<DropHistory> Data;
             if (File.Exists(TargetFileName)) {
-                FileStream fs = new FileStream(TargetFileName, FileMode.Open);
-                XmlSerializer Serializer = new XmlSerializer(typeof(List<DropHistory>));
-                Data = (List<DropHistory>)Serializer.Deserialize(fs);
-                fs.Close();
+                using (FileStream fs = new FileStream(TargetFileName, FileMode.Open)) {
+                    XmlSerializer Serializer = new XmlSerializer(typeof(List<DropHistory>));
+                    Data = (List<DropHistory>)Serializer.Deserialize(fs);
+                }
             } else {
                 Data = new List<DropHistory>();
             }
@@ -35,10 +35,9 @@ namespace KanColleSupportTool
         {
             XmlSerializer Serializer = new XmlSerializer(typeof(List<DropHistory>));
 
-            FileStream fs = new FileStream(Path.Combine(FilePath, DropHistoryFileName), FileMode.Create);
-
-            Serializer.Serialize(fs, SaveList);
-            fs.Close();
+            using (FileStream fs = new FileStream(Path.Combine(FilePath, DropHistoryFileName), FileMode.Create)) {
+                Serializer.Serialize(fs, SaveList);
+            }
         }
     }
 }

@@ -19,10 +19,10 @@ namespace KanColleSupportTool
 
             List<KDockHistory> Data;
             if (File.Exists(TargetFileName)) {
-                FileStream fs = new FileStream(TargetFileName, FileMode.Open);
-                XmlSerializer Serializer = new XmlSerializer(typeof(List<KDockHistory>));
-                Data = (List<KDockHistory>)Serializer.Deserialize(fs);
-                fs.Close();
+                using (FileStream fs = new FileStream(TargetFileName, FileMode.Open)) {
+                    XmlSerializer Serializer = new XmlSerializer(typeof(List<KDockHistory>));
+                    Data = (List<KDockHistory>)Serializer.Deserialize(fs);
+                }
             } else {
                 Data = new List<KDockHistory>();
             }
@@ -39,10 +39,9 @@ namespace KanColleSupportTool
 
             XmlSerializer Serializer = new XmlSerializer(typeof(List<KDockHistory>));
 
-            FileStream fs = new FileStream(TargetFileName, FileMode.Create);
-
-            Serializer.Serialize(fs, SaveList);
-            fs.Close();
+            using (FileStream fs = new FileStream(TargetFileName, FileMode.Create)) {
+                Serializer.Serialize(fs, SaveList);
+            }
         }
 
         private static string CreateFullPathFileName(string FilePath)

@@ -235,13 +235,14 @@ public class Settings {
 			return new Settings(strSettingFilePath);
 		}
 		
-		System.IO.FileStream fs = new System.IO.FileStream(
+		Settings obj;
+		using (System.IO.FileStream fs = new System.IO.FileStream(
 			strSettingFilePath, System.IO.FileMode.Open,
-			System.IO.FileAccess.Read);
-
-		XmlSerializer serializer = new XmlSerializer(typeof(Settings));
-		Settings obj = (Settings)serializer.Deserialize(fs);
-		fs.Close();
+			System.IO.FileAccess.Read))
+		{
+			XmlSerializer serializer = new XmlSerializer(typeof(Settings));
+			obj = (Settings)serializer.Deserialize(fs);
+		}
 
 		/* 設定ファイルから逆シリアライズされたオブジェクトの補足情報として */
 		obj._strSettingFilePath = strSettingFilePath;
@@ -317,11 +318,12 @@ public class Settings {
 	}
 
 	public void SaveSettings() {
-		System.IO.FileStream fs = new System.IO.FileStream(
+		using (System.IO.FileStream fs = new System.IO.FileStream(
 			_strSettingFilePath, System.IO.FileMode.Create,
-			System.IO.FileAccess.Write);
-		XmlSerializer serializer = new XmlSerializer(typeof(Settings));
-		serializer.Serialize(fs, this);
-		fs.Close();
+			System.IO.FileAccess.Write))
+		{
+			XmlSerializer serializer = new XmlSerializer(typeof(Settings));
+			serializer.Serialize(fs, this);
+		}
 	}
 }

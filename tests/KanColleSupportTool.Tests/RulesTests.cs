@@ -54,6 +54,11 @@ namespace KanColleSupportTool.Tests
             Assert.Equal(5, reset.DeckColorChangeMinute);
             Assert.Equal(300, reset.SlotItemListSplitter);
             Assert.Equal("PNG", reset.CaptureFleetInfoImageType);
+
+            // 壊れた設定ファイルは読み込めなくても掴んだままにせず、初期化した設定を保存できる
+            File.WriteAllText(file, "<Settings>");
+            Assert.ThrowsAny<Exception>(() => Settings.LoadSettings(file));
+            new Settings(file).SaveSettings();
         }
 
         [Fact]
@@ -92,6 +97,18 @@ namespace KanColleSupportTool.Tests
             Assert.Equal(new object[] { time, "如月", "S" }, new object[] { drop.DropDateTime, drop.Name, drop.Rank });
             Assert.True(File.Exists(Path.Combine(folder, DropHistoryManager.DropHistoryFileName)));
             Assert.Empty(DropHistoryManager.LoadDropHistory(Path.Combine(folder, "none")));
+
+            // 壊れた履歴ファイルは読み込めなくても掴んだままにせず、終了時に保存できる
+            foreach (string name in new[] { KDockHistoryManager.KDockHistoryFileName, CreateSlotItemHistoryManager.CreateSlotItemHistoryFileName, DropHistoryManager.DropHistoryFileName })
+            {
+                File.WriteAllText(Path.Combine(folder, name), "<ArrayOf");
+            }
+            Assert.ThrowsAny<Exception>(() => KDockHistoryManager.LoadKDockHistory(folder));
+            Assert.ThrowsAny<Exception>(() => CreateSlotItemHistoryManager.LoadCreateSlotItemHistory(folder));
+            Assert.ThrowsAny<Exception>(() => DropHistoryManager.LoadDropHistory(folder));
+            KDockHistoryManager.SaveKDockHistory(folder, new List<KDockHistory>());
+            CreateSlotItemHistoryManager.SaveCreateSlotItemHistory(folder, new List<CreateSlotItemHistory>());
+            DropHistoryManager.SaveDropHistory(folder, new List<DropHistory>());
         }
 
         [Fact]
