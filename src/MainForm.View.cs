@@ -25,6 +25,7 @@ namespace KanColleSupportTool
 			viewTimer.Stop();
 
 			// 音を終了する
+			CondSound.Close();
 			DeckSound.Close();
             NDockSound.Close();
             KDockSound.Close();
@@ -63,16 +64,13 @@ namespace KanColleSupportTool
 		private void viewTimer_Tick( object sender, EventArgs e )
 		{
 			DateTime NowTime = DateTime.Now.ToUniversalTime();
-			try
-			{
-				ViewDeckInfo( NowTime );
-				ViewNDockInfo( NowTime );
-				ViewKDockInfo( NowTime );
-				ViewQuestInfo();
-				ViewCondInfo();
-				ViewRecordInfo();
-			}
-			catch (Exception) {			}
+			// 表示できない情報があっても、ほかの情報の表示は続ける
+			try { ViewDeckInfo( NowTime ); } catch (Exception) { }
+			try { ViewNDockInfo( NowTime ); } catch (Exception) { }
+			try { ViewKDockInfo( NowTime ); } catch (Exception) { }
+			try { ViewQuestInfo(); } catch (Exception) { }
+			try { ViewCondInfo(); } catch (Exception) { }
+			try { ViewRecordInfo(); } catch (Exception) { }
 
 			if (tsmiShipList.Enabled == false && Program.objPort != null && Program.objKanColleMaster != null && Program.objSlotItem != null)
 			{
@@ -716,7 +714,7 @@ namespace KanColleSupportTool
                 }
 				if (Program.Setting.PossessionRemainCheck)
 				{
-                    if (Program.objRecord.Data.Ship[1] - Program.objRecord.Data.Ship[0] == 0 || (Program.objRecord.Data.SlotItem[1] - Program.objRecord.Data.SlotItem[0] <= 0))
+                    if (Program.objRecord.Data.Ship[1] - Program.objRecord.Data.Ship[0] == 0 || (Program.objRecord.Data.SlotItem[1] + 3 - Program.objRecord.Data.SlotItem[0] <= 0))
 					{
 						item_color = Color.Red;
 					}
@@ -1038,6 +1036,7 @@ namespace KanColleSupportTool
                 }
 
             }
+            SettingForm.Dispose();
             this.TopMost = Program.Setting.TopMost;
         }
         private void ReadMasterFile()

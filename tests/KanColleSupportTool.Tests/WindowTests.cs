@@ -93,6 +93,33 @@ namespace KanColleSupportTool.Tests
                     && Regex.IsMatch(time.Text, @"^00:00:[0-5]\d$") && time.BackColor == Color.Orange
                     && new[] { "49", "55", "25", "15" }.SequenceEqual(new[] { 1, 2, 3, 4 }.Select(i => ProgramFixture.Find<Label>(fx.Form, "lblCond1_" + i).Text));
             }));
+
+            // 入渠中の艦がマスタに無くても、ほかの表示 (コンディション) は止まらない
+            string ship6 = "\"api_id\": 6, \"api_sortno\": 6, \"api_ship_id\": 6";
+            string sample = File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(ProgramFixture).Assembly.Location), "responses", "api_port", "port.json"), Encoding.UTF8);
+            fx.SetResponse("api_port/port", sample.Replace(ship6, ship6 + "999").Replace("\"api_cond\": 40, \"api_locked\": 0, \"api_karyoku\": [30", "\"api_cond\": 35, \"api_locked\": 0, \"api_karyoku\": [30"));
+            fx.SendAndWait("api_port/port");
+            ProgramFixture.WaitUntil(() => fx.UI(() => ProgramFixture.Find<Label>(fx.Form, "lblCond2_1").Text == "35"));
+            fx.SendBasics();
+        }
+
+        [Fact]
+        public void RecordView_WarnsOfEquipmentByTheLimitPlusThree()
+        {
+            fx.SendBasics();
+            Program.Setting.PossessionRemainCheck = true;
+            try
+            {
+                // 装備は上限+3まで持てるので、上限ちょうどでは残り3の警告 (橙) にとどまる
+                fx.SetResponse("api_get_member/record", "{\"api_result\":1,\"api_data\":{\"api_level\":50,\"api_ship\":[100,110],\"api_slotitem\":[497,497]}}");
+                fx.SendAndWait("api_get_member/record");
+                ProgramFixture.WaitUntil(() => fx.UI(() => ProgramFixture.Find<Label>(fx.Form, "lblNo2Kantai").BackColor == Color.Orange));
+            }
+            finally
+            {
+                Program.Setting.PossessionRemainCheck = false;
+                fx.SendBasics();
+            }
         }
 
         [Fact]
