@@ -46,6 +46,7 @@ namespace KanColleSupportTool
 			byte[] srcBytes = Encoding.Unicode.GetBytes(text);
 
 			//暗号化
+			using (aes)
 			using (ICryptoTransform encryptor = aes.CreateEncryptor())
 			{
 				byte[] destBytes = encryptor.TransformFinalBlock(srcBytes, 0, srcBytes.Length);
@@ -83,6 +84,7 @@ namespace KanColleSupportTool
 			byte[] srcBytes = Convert.FromBase64String(text.Substring(44));
 
 			//復号化
+			using (aes)
 			using (ICryptoTransform decryptor = aes.CreateDecryptor())
 			{
 				byte[] destBytes = decryptor.TransformFinalBlock(srcBytes, 0, srcBytes.Length);

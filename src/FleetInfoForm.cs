@@ -557,6 +557,7 @@ namespace KanColleSupportTool
       Point source = this.PointToScreen(new Point(0, 0));
       Point target = new Point(0, 0);
       g_bmp.CopyFromScreen(source, target, this.ClientSize, CopyPixelOperation.SourceCopy);
+      g_bmp.Dispose();
 
       string strExtName;
       if (imgFormat == System.Drawing.Imaging.ImageFormat.Bmp)
