@@ -67,11 +67,16 @@ namespace KanColleSupportTool.Tests
             }
         }
 
-        /// <summary>見本の母港の応答の一部を置き換えて送り、解析されるのを待つ</summary>
-        private void SendPort(string from, string to)
+        /// <summary>見本の母港の応答の一部を (置き換え前, 置き換え後) の組ごとに置き換えて送り、解析されるのを待つ</summary>
+        private void SendPort(params string[] fromTo)
         {
             string sample = Path.Combine(Path.GetDirectoryName(typeof(ProgramFixture).Assembly.Location), "responses", "api_port", "port.json");
-            fx.SetResponse("api_port/port", File.ReadAllText(sample, Encoding.UTF8).Replace(from, to));
+            string port = File.ReadAllText(sample, Encoding.UTF8);
+            for (int i = 0; i < fromTo.Length; i += 2)
+            {
+                port = port.Replace(fromTo[i], fromTo[i + 1]);
+            }
+            fx.SetResponse("api_port/port", port);
             fx.SendAndWait("api_port/port");
         }
 
@@ -96,9 +101,7 @@ namespace KanColleSupportTool.Tests
 
             // 入渠中の艦がマスタに無くても、ほかの表示 (コンディション) は止まらない
             string ship6 = "\"api_id\": 6, \"api_sortno\": 6, \"api_ship_id\": 6";
-            string sample = File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(ProgramFixture).Assembly.Location), "responses", "api_port", "port.json"), Encoding.UTF8);
-            fx.SetResponse("api_port/port", sample.Replace(ship6, ship6 + "999").Replace("\"api_cond\": 40, \"api_locked\": 0, \"api_karyoku\": [30", "\"api_cond\": 35, \"api_locked\": 0, \"api_karyoku\": [30"));
-            fx.SendAndWait("api_port/port");
+            SendPort(ship6, ship6 + "999", "\"api_cond\": 40, \"api_locked\": 0, \"api_karyoku\": [30", "\"api_cond\": 35, \"api_locked\": 0, \"api_karyoku\": [30");
             ProgramFixture.WaitUntil(() => fx.UI(() => ProgramFixture.Find<Label>(fx.Form, "lblCond2_1").Text == "35"));
             fx.SendBasics();
         }
